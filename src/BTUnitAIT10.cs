@@ -139,12 +139,12 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 		// The runtime is initialised before any field that depends on it is set.
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
-		ActiveContext = (int)BLUnitAI.Context.MAIN;
-		int val = (int)BLUnitAI.ActionType.MACRO;
+		ActiveContext = (int)BLUnitAI.ContextType.Unknown;
+		int val = (int)BLUnitAI.ActionType.Unknown;
 		LastTickedAction = val;
 		LastTicked = val;
 		ActiveID = val;
-		LastTickedDecorator = (int)BLUnitAI.DecoratorType.DMACRO;
+		LastTickedDecorator = (int)BLUnitAI.DecoratorType.Unknown;
 		// -1 means no component is active until the first tick.
 		ActiveComponent = -1;
 		bool binit = false;
@@ -292,9 +292,9 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         ActiveAgent = null;
         // Last-ticked markers return to the macro values set in the constructor, so observers see
         // a fresh tree after a reset.
-        LastTickedAction = (int)BLUnitAI.ActionType.MACRO;
-        LastTickedDecorator = (int)BLUnitAI.DecoratorType.DMACRO;
-        ActiveContext = (int)BLUnitAI.Context.MAIN;
+        LastTickedAction = (int)BLUnitAI.ActionType.Unknown;
+        LastTickedDecorator = (int)BLUnitAI.DecoratorType.Unknown;
+        ActiveContext = (int)BLUnitAI.ContextType.Unknown;
     }
     
     /// <summary>
@@ -315,7 +315,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 		int val = id;
 		switch (val)
 		{
-			case (int)BLUnitAI.ActionType.END_LOOP:
+			case (int)BLUnitAI.ActionType.EndLoop:
 				if (init)
 				{
 					if (AIFEndLoop != null)
@@ -338,7 +338,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				// call, with ActiveID already set to tell it which id is meant.
 				result__ = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)BLUnitAI.ActionType.FINISH_HELPING_HERO:
+			case (int)BLUnitAI.ActionType.FinishHelpingHero:
 				if (init)
 				{
 					if (AIFFinishHelpingHero != null)
@@ -357,7 +357,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				}
 				result__ = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ALIVE:
+			case (int)BLUnitAI.ActionType.IsTargetAlive:
 				if (init)
 				{
 					if (AIFIsTargetAlive != null)
@@ -376,7 +376,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				}
 				result__ = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnAttackRange:
 				if (init)
 				{
 					if (AIFIsTargetOnAttackRange != null)
@@ -395,7 +395,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				}
 				result__ = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_SIGHT_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnSightRange:
 				if (init)
 				{
 					if (AIFIsTargetOnSightRange != null)
@@ -414,7 +414,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				}
 				result__ = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_ENEMY_NOT_ON_ATTACK_RANGE_HERO_LAST:
+			case (int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast:
 				if (init)
 				{
 					if (DIFWhileEnemyNotOnAttackRange_HeroLast != null)
@@ -433,7 +433,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				}
 				result__ = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_HERO_NOT_ABUSED:
+			case (int)BLUnitAI.DecoratorType.WhileHeroNotAbused:
 				if (init)
 				{
 					if (DIFWhileHeroNotAbused != null)
@@ -452,7 +452,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				}
 				result__ = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_LOOP:
+			case (int)BLUnitAI.DecoratorType.WhileLoop:
 				if (init)
 				{
 					if (DIFWhileLoop != null)
@@ -476,7 +476,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 			default:
 				switch (val)
 				{
-					case (int)BLUnitAI.ActionType.ALWAYS_RUNNING:
+					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						if (init)
 						{
 							if (AIFAlwaysRunning != null)
@@ -497,7 +497,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							result__ = sender.ActiveAgent.Tick(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.BOOLEAN_FALSE:
+					case (int)BLUnitAI.ActionType.BooleanFalse:
 						if (init)
 						{
 							if (AIFBooleanFalse != null)
@@ -518,7 +518,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							result__ = sender.ActiveAgent.Tick(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.CHECK_ENEMY_ON_ATTACK_RANGE_HERO_LAST:
+					case (int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast:
 						if (init)
 						{
 							if (AIFCheckEnemyOnAttackRange_HeroLast != null)
@@ -539,7 +539,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							result__ = sender.ActiveAgent.Tick(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.IS_NEAR_HERO_ABUSED:
+					case (int)BLUnitAI.ActionType.IsNearHeroAbused:
 						if (init)
 						{
 							if (AIFIsNearHeroAbused != null)
@@ -560,7 +560,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							result__ = sender.ActiveAgent.Tick(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.NORMAL_ATTACK:
+					case (int)BLUnitAI.ActionType.NormalAttack:
 						if (init)
 						{
 							if (AIFNormalAttack != null)
@@ -581,7 +581,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							result__ = sender.ActiveAgent.Tick(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.SET_ABUSING_HERO_AS_TARGET:
+					case (int)BLUnitAI.ActionType.SetAbusingHeroAsTarget:
 						if (init)
 						{
 							if (AIFSetAbusingHeroAsTarget != null)
@@ -602,7 +602,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							result__ = sender.ActiveAgent.Tick(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.START_LOOP:
+					case (int)BLUnitAI.ActionType.StartLoop:
 						if (init)
 						{
 							if (AIFStartLoop != null)
@@ -647,7 +647,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 		int val = id;
 		switch (val)
 		{
-			case (int)BLUnitAI.ActionType.END_LOOP:
+			case (int)BLUnitAI.ActionType.EndLoop:
 				if (ARFEndLoop != null)
 				{
 					ARFEndLoop(sender);
@@ -659,7 +659,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 					sender.ActiveAgent.Reset(sender);
 				}
 				break;
-			case (int)BLUnitAI.ActionType.FINISH_HELPING_HERO:
+			case (int)BLUnitAI.ActionType.FinishHelpingHero:
 				if (ARFFinishHelpingHero != null)
 				{
 					ARFFinishHelpingHero(sender);
@@ -669,7 +669,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 					sender.ActiveAgent.Reset(sender);
 				}
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ALIVE:
+			case (int)BLUnitAI.ActionType.IsTargetAlive:
 				if (ARFIsTargetAlive != null)
 				{
 					ARFIsTargetAlive(sender);
@@ -679,7 +679,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 					sender.ActiveAgent.Reset(sender);
 				}
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnAttackRange:
 				if (ARFIsTargetOnAttackRange != null)
 				{
 					ARFIsTargetOnAttackRange(sender);
@@ -689,7 +689,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 					sender.ActiveAgent.Reset(sender);
 				}
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_SIGHT_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnSightRange:
 				if (ARFIsTargetOnSightRange != null)
 				{
 					ARFIsTargetOnSightRange(sender);
@@ -699,7 +699,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 					sender.ActiveAgent.Reset(sender);
 				}
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_ENEMY_NOT_ON_ATTACK_RANGE_HERO_LAST:
+			case (int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast:
 				if (DRFWhileEnemyNotOnAttackRange_HeroLast != null)
 				{
 					DRFWhileEnemyNotOnAttackRange_HeroLast(sender);
@@ -709,7 +709,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 					sender.ActiveAgent.Reset(sender);
 				}
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_HERO_NOT_ABUSED:
+			case (int)BLUnitAI.DecoratorType.WhileHeroNotAbused:
 				if (DRFWhileHeroNotAbused != null)
 				{
 					DRFWhileHeroNotAbused(sender);
@@ -719,7 +719,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 					sender.ActiveAgent.Reset(sender);
 				}
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_LOOP:
+			case (int)BLUnitAI.DecoratorType.WhileLoop:
 				if (DRFWhileLoop != null)
 				{
 					DRFWhileLoop(sender);
@@ -734,7 +734,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 			default:
 				switch (val)
 				{
-					case (int)BLUnitAI.ActionType.ALWAYS_RUNNING:
+					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						if (ARFAlwaysRunning != null)
 						{
 							ARFAlwaysRunning(sender);
@@ -744,7 +744,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							sender.ActiveAgent.Reset(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.BOOLEAN_FALSE:
+					case (int)BLUnitAI.ActionType.BooleanFalse:
 						if (ARFBooleanFalse != null)
 						{
 							ARFBooleanFalse(sender);
@@ -754,7 +754,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							sender.ActiveAgent.Reset(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.CHECK_ENEMY_ON_ATTACK_RANGE_HERO_LAST:
+					case (int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast:
 						if (ARFCheckEnemyOnAttackRange_HeroLast != null)
 						{
 							ARFCheckEnemyOnAttackRange_HeroLast(sender);
@@ -764,7 +764,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							sender.ActiveAgent.Reset(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.IS_NEAR_HERO_ABUSED:
+					case (int)BLUnitAI.ActionType.IsNearHeroAbused:
 						if (ARFIsNearHeroAbused != null)
 						{
 							ARFIsNearHeroAbused(sender);
@@ -774,7 +774,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							sender.ActiveAgent.Reset(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.NORMAL_ATTACK:
+					case (int)BLUnitAI.ActionType.NormalAttack:
 						if (ARFNormalAttack != null)
 						{
 							ARFNormalAttack(sender);
@@ -784,7 +784,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							sender.ActiveAgent.Reset(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.SET_ABUSING_HERO_AS_TARGET:
+					case (int)BLUnitAI.ActionType.SetAbusingHeroAsTarget:
 						if (ARFSetAbusingHeroAsTarget != null)
 						{
 							ARFSetAbusingHeroAsTarget(sender);
@@ -794,7 +794,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 							sender.ActiveAgent.Reset(sender);
 						}
 						break;
-					case (int)BLUnitAI.ActionType.START_LOOP:
+					case (int)BLUnitAI.ActionType.StartLoop:
 						if (ARFStartLoop != null)
 						{
 							ARFStartLoop(sender);
@@ -821,52 +821,52 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 		int val = id;
 		switch (val)
 		{
-			case (int)BLUnitAI.ActionType.END_LOOP:
+			case (int)BLUnitAI.ActionType.EndLoop:
 				AIFEndLoop = forward;
 				break;
-			case (int)BLUnitAI.ActionType.FINISH_HELPING_HERO:
+			case (int)BLUnitAI.ActionType.FinishHelpingHero:
 				AIFFinishHelpingHero = forward;
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ALIVE:
+			case (int)BLUnitAI.ActionType.IsTargetAlive:
 				AIFIsTargetAlive = forward;
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnAttackRange:
 				AIFIsTargetOnAttackRange = forward;
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_SIGHT_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnSightRange:
 				AIFIsTargetOnSightRange = forward;
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_ENEMY_NOT_ON_ATTACK_RANGE_HERO_LAST:
+			case (int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast:
 				DIFWhileEnemyNotOnAttackRange_HeroLast = forward;
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_HERO_NOT_ABUSED:
+			case (int)BLUnitAI.DecoratorType.WhileHeroNotAbused:
 				DIFWhileHeroNotAbused = forward;
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_LOOP:
+			case (int)BLUnitAI.DecoratorType.WhileLoop:
 				DIFWhileLoop = forward;
 				break;
 			default:
 				switch (val)
 				{
-					case (int)BLUnitAI.ActionType.ALWAYS_RUNNING:
+					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						AIFAlwaysRunning = forward;
 						break;
-					case (int)BLUnitAI.ActionType.BOOLEAN_FALSE:
+					case (int)BLUnitAI.ActionType.BooleanFalse:
 						AIFBooleanFalse = forward;
 						break;
-					case (int)BLUnitAI.ActionType.CHECK_ENEMY_ON_ATTACK_RANGE_HERO_LAST:
+					case (int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast:
 						AIFCheckEnemyOnAttackRange_HeroLast = forward;
 						break;
-					case (int)BLUnitAI.ActionType.IS_NEAR_HERO_ABUSED:
+					case (int)BLUnitAI.ActionType.IsNearHeroAbused:
 						AIFIsNearHeroAbused = forward;
 						break;
-					case (int)BLUnitAI.ActionType.NORMAL_ATTACK:
+					case (int)BLUnitAI.ActionType.NormalAttack:
 						AIFNormalAttack = forward;
 						break;
-					case (int)BLUnitAI.ActionType.SET_ABUSING_HERO_AS_TARGET:
+					case (int)BLUnitAI.ActionType.SetAbusingHeroAsTarget:
 						AIFSetAbusingHeroAsTarget = forward;
 						break;
-					case (int)BLUnitAI.ActionType.START_LOOP:
+					case (int)BLUnitAI.ActionType.StartLoop:
 						AIFStartLoop = forward;
 						break;
 					// Unknown id: nothing is stored and the caller gets false.
@@ -882,52 +882,52 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 		int val = id;
 		switch (val)
 		{
-			case (int)BLUnitAI.ActionType.END_LOOP:
+			case (int)BLUnitAI.ActionType.EndLoop:
 				ATFEndLoop = forward;
 				break;
-			case (int)BLUnitAI.ActionType.FINISH_HELPING_HERO:
+			case (int)BLUnitAI.ActionType.FinishHelpingHero:
 				ATFFinishHelpingHero = forward;
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ALIVE:
+			case (int)BLUnitAI.ActionType.IsTargetAlive:
 				ATFIsTargetAlive = forward;
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnAttackRange:
 				ATFIsTargetOnAttackRange = forward;
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_SIGHT_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnSightRange:
 				ATFIsTargetOnSightRange = forward;
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_ENEMY_NOT_ON_ATTACK_RANGE_HERO_LAST:
+			case (int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast:
 				DTFWhileEnemyNotOnAttackRange_HeroLast = forward;
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_HERO_NOT_ABUSED:
+			case (int)BLUnitAI.DecoratorType.WhileHeroNotAbused:
 				DTFWhileHeroNotAbused = forward;
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_LOOP:
+			case (int)BLUnitAI.DecoratorType.WhileLoop:
 				DTFWhileLoop = forward;
 				break;
 			default:
 				switch (val)
 				{
-					case (int)BLUnitAI.ActionType.ALWAYS_RUNNING:
+					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						ATFAlwaysRunning = forward;
 						break;
-					case (int)BLUnitAI.ActionType.BOOLEAN_FALSE:
+					case (int)BLUnitAI.ActionType.BooleanFalse:
 						ATFBooleanFalse = forward;
 						break;
-					case (int)BLUnitAI.ActionType.CHECK_ENEMY_ON_ATTACK_RANGE_HERO_LAST:
+					case (int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast:
 						ATFCheckEnemyOnAttackRange_HeroLast = forward;
 						break;
-					case (int)BLUnitAI.ActionType.IS_NEAR_HERO_ABUSED:
+					case (int)BLUnitAI.ActionType.IsNearHeroAbused:
 						ATFIsNearHeroAbused = forward;
 						break;
-					case (int)BLUnitAI.ActionType.NORMAL_ATTACK:
+					case (int)BLUnitAI.ActionType.NormalAttack:
 						ATFNormalAttack = forward;
 						break;
-					case (int)BLUnitAI.ActionType.SET_ABUSING_HERO_AS_TARGET:
+					case (int)BLUnitAI.ActionType.SetAbusingHeroAsTarget:
 						ATFSetAbusingHeroAsTarget = forward;
 						break;
-					case (int)BLUnitAI.ActionType.START_LOOP:
+					case (int)BLUnitAI.ActionType.StartLoop:
 						ATFStartLoop = forward;
 						break;
 					default:
@@ -942,52 +942,52 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 		int val = id;
 		switch (val)
 		{
-			case (int)BLUnitAI.ActionType.END_LOOP:
+			case (int)BLUnitAI.ActionType.EndLoop:
 				ARFEndLoop = forward;
 				break;
-			case (int)BLUnitAI.ActionType.FINISH_HELPING_HERO:
+			case (int)BLUnitAI.ActionType.FinishHelpingHero:
 				ARFFinishHelpingHero = forward;
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ALIVE:
+			case (int)BLUnitAI.ActionType.IsTargetAlive:
 				ARFIsTargetAlive = forward;
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnAttackRange:
 				ARFIsTargetOnAttackRange = forward;
 				break;
-			case (int)BLUnitAI.ActionType.IS_TARGET_ON_SIGHT_RANGE:
+			case (int)BLUnitAI.ActionType.IsTargetOnSightRange:
 				ARFIsTargetOnSightRange = forward;
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_ENEMY_NOT_ON_ATTACK_RANGE_HERO_LAST:
+			case (int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast:
 				DRFWhileEnemyNotOnAttackRange_HeroLast = forward;
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_HERO_NOT_ABUSED:
+			case (int)BLUnitAI.DecoratorType.WhileHeroNotAbused:
 				DRFWhileHeroNotAbused = forward;
 				break;
-			case (int)BLUnitAI.DecoratorType.WHILE_LOOP:
+			case (int)BLUnitAI.DecoratorType.WhileLoop:
 				DRFWhileLoop = forward;
 				break;
 			default:
 				switch (val)
 				{
-					case (int)BLUnitAI.ActionType.ALWAYS_RUNNING:
+					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						ARFAlwaysRunning = forward;
 						break;
-					case (int)BLUnitAI.ActionType.BOOLEAN_FALSE:
+					case (int)BLUnitAI.ActionType.BooleanFalse:
 						ARFBooleanFalse = forward;
 						break;
-					case (int)BLUnitAI.ActionType.CHECK_ENEMY_ON_ATTACK_RANGE_HERO_LAST:
+					case (int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast:
 						ARFCheckEnemyOnAttackRange_HeroLast = forward;
 						break;
-					case (int)BLUnitAI.ActionType.IS_NEAR_HERO_ABUSED:
+					case (int)BLUnitAI.ActionType.IsNearHeroAbused:
 						ARFIsNearHeroAbused = forward;
 						break;
-					case (int)BLUnitAI.ActionType.NORMAL_ATTACK:
+					case (int)BLUnitAI.ActionType.NormalAttack:
 						ARFNormalAttack = forward;
 						break;
-					case (int)BLUnitAI.ActionType.SET_ABUSING_HERO_AS_TARGET:
+					case (int)BLUnitAI.ActionType.SetAbusingHeroAsTarget:
 						ARFSetAbusingHeroAsTarget = forward;
 						break;
-					case (int)BLUnitAI.ActionType.START_LOOP:
+					case (int)BLUnitAI.ActionType.StartLoop:
 						ARFStartLoop = forward;
 						break;
 					default:
@@ -1059,21 +1059,21 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
 		if (target != null)
 		{
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.ALWAYS_RUNNING, (string)"AlwaysRunningAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.BOOLEAN_FALSE, (string)"BooleanFalseAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.CHECK_ENEMY_ON_ATTACK_RANGE_HERO_LAST, (string)"CheckEnemyOnAttackRange_HeroLastAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.END_LOOP, (string)"EndLoopAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.FINISH_HELPING_HERO, (string)"FinishHelpingHeroAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.IS_NEAR_HERO_ABUSED, (string)"IsNearHeroAbusedAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.IS_TARGET_ALIVE, (string)"IsTargetAliveAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE, (string)"IsTargetOnAttackRangeAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.IS_TARGET_ON_SIGHT_RANGE, (string)"IsTargetOnSightRangeAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.NORMAL_ATTACK, (string)"NormalAttackAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.SET_ABUSING_HERO_AS_TARGET, (string)"SetAbusingHeroAsTargetAction");
-			base.ReflectForwards(target, (int)BLUnitAI.ActionType.START_LOOP, (string)"StartLoopAction");
-			base.ReflectForwards(target, (int)BLUnitAI.DecoratorType.WHILE_ENEMY_NOT_ON_ATTACK_RANGE_HERO_LAST, (string)"WhileEnemyNotOnAttackRange_HeroLastDecorator");
-			base.ReflectForwards(target, (int)BLUnitAI.DecoratorType.WHILE_HERO_NOT_ABUSED, (string)"WhileHeroNotAbusedDecorator");
-			base.ReflectForwards(target, (int)BLUnitAI.DecoratorType.WHILE_LOOP, (string)"WhileLoopDecorator");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.AlwaysRunning, (string)"AlwaysRunningAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.BooleanFalse, (string)"BooleanFalseAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast, (string)"CheckEnemyOnAttackRange_HeroLastAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.EndLoop, (string)"EndLoopAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.FinishHelpingHero, (string)"FinishHelpingHeroAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.IsNearHeroAbused, (string)"IsNearHeroAbusedAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.IsTargetAlive, (string)"IsTargetAliveAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.IsTargetOnAttackRange, (string)"IsTargetOnAttackRangeAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.IsTargetOnSightRange, (string)"IsTargetOnSightRangeAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.NormalAttack, (string)"NormalAttackAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.SetAbusingHeroAsTarget, (string)"SetAbusingHeroAsTargetAction");
+			base.ReflectForwards(target, (int)BLUnitAI.ActionType.StartLoop, (string)"StartLoopAction");
+			base.ReflectForwards(target, (int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast, (string)"WhileEnemyNotOnAttackRange_HeroLastDecorator");
+			base.ReflectForwards(target, (int)BLUnitAI.DecoratorType.WhileHeroNotAbused, (string)"WhileHeroNotAbusedDecorator");
+			base.ReflectForwards(target, (int)BLUnitAI.DecoratorType.WhileLoop, (string)"WhileLoopDecorator");
 		}
     }
     
@@ -1084,10 +1084,10 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         SetActiveComponent(0);
         // Leaves pass empty string and zero float parameters, except the loop actions and loop
         // decorators.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IS_NEAR_HERO_ABUSED, init0, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IsNearHeroAbused, init0, sender, string.Empty, 0f);
 		// Recorded after the call so the sender reports which action ran last, even when that
 		// action is still Running.
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.IS_NEAR_HERO_ABUSED;
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.IsNearHeroAbused;
         // init0 stays false only while the action reports Running. Any final result makes the next
         // call an init call again. Every leaf TickN below follows this same rule.
         init0 = result != Behave.Runtime.BehaveResult.Running;
@@ -1115,7 +1115,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init0 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.IS_NEAR_HERO_ABUSED, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.IsNearHeroAbused, sender, string.Empty, 0f);
         // Cleared last, so a second Reset0 on the same cycle is a no-op. Parents rely on this
         // because they reset every child, and some children have already reset themselves.
         rst0 = false;
@@ -1126,8 +1126,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst1 = true;
         SetActiveComponent(1);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.SET_ABUSING_HERO_AS_TARGET, init1, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.SET_ABUSING_HERO_AS_TARGET;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.SetAbusingHeroAsTarget, init1, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.SetAbusingHeroAsTarget;
         init1 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1149,7 +1149,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init1 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.SET_ABUSING_HERO_AS_TARGET, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.SetAbusingHeroAsTarget, sender, string.Empty, 0f);
         rst1 = false;
     }
 
@@ -1158,8 +1158,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst2 = true;
         SetActiveComponent(2);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IS_TARGET_ON_SIGHT_RANGE, init2, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.IS_TARGET_ON_SIGHT_RANGE;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IsTargetOnSightRange, init2, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.IsTargetOnSightRange;
         init2 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1181,7 +1181,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init2 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.IS_TARGET_ON_SIGHT_RANGE, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.IsTargetOnSightRange, sender, string.Empty, 0f);
         rst2 = false;
     }
 
@@ -1190,8 +1190,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst3 = true;
         SetActiveComponent(3);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IS_TARGET_ALIVE, init3, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.IS_TARGET_ALIVE;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IsTargetAlive, init3, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.IsTargetAlive;
         init3 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1213,7 +1213,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init3 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.IS_TARGET_ALIVE, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.IsTargetAlive, sender, string.Empty, 0f);
         rst3 = false;
     }
 
@@ -1282,8 +1282,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst5 = true;
         SetActiveComponent(5);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.FINISH_HELPING_HERO, init5, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.FINISH_HELPING_HERO;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.FinishHelpingHero, init5, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.FinishHelpingHero;
         init5 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1305,7 +1305,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init5 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.FINISH_HELPING_HERO, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.FinishHelpingHero, sender, string.Empty, 0f);
         rst5 = false;
     }
 
@@ -1314,8 +1314,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst6 = true;
         SetActiveComponent(6);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.BOOLEAN_FALSE, init6, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.BOOLEAN_FALSE;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.BooleanFalse, init6, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.BooleanFalse;
         init6 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1337,7 +1337,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init6 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.BOOLEAN_FALSE, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.BooleanFalse, sender, string.Empty, 0f);
         rst6 = false;
     }
 
@@ -1453,8 +1453,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         SetActiveComponent(9);
         // The float parameter pairs this StartLoop with the EndLoop and WhileLoop calls of the
         // same loop. Tick23 uses the attack loop's own value.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.START_LOOP, init9, sender, string.Empty, (float)9969);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.START_LOOP;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.StartLoop, init9, sender, string.Empty, (float)9969);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.StartLoop;
         init9 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1476,7 +1476,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init9 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.START_LOOP, sender, string.Empty, (float)9969);
+        sender.ResetAgent((int)BLUnitAI.ActionType.StartLoop, sender, string.Empty, (float)9969);
         rst9 = false;
     }
 
@@ -1485,8 +1485,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst10 = true;
         SetActiveComponent(10);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IS_TARGET_ALIVE, init10, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.IS_TARGET_ALIVE;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IsTargetAlive, init10, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.IsTargetAlive;
         init10 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1508,7 +1508,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init10 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.IS_TARGET_ALIVE, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.IsTargetAlive, sender, string.Empty, 0f);
         rst10 = false;
     }
 
@@ -1517,8 +1517,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst11 = true;
         SetActiveComponent(11);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE, init11, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IsTargetOnAttackRange, init11, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.IsTargetOnAttackRange;
         init11 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1540,7 +1540,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init11 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.IsTargetOnAttackRange, sender, string.Empty, 0f);
         rst11 = false;
     }
 
@@ -1549,8 +1549,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst12 = true;
         SetActiveComponent(12);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.NORMAL_ATTACK, init12, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.NORMAL_ATTACK;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.NormalAttack, init12, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.NormalAttack;
         init12 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1572,7 +1572,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init12 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.NORMAL_ATTACK, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.NormalAttack, sender, string.Empty, 0f);
         rst12 = false;
     }
 
@@ -1635,8 +1635,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst14 = true;
         SetActiveComponent(14);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.END_LOOP, init14, sender, string.Empty, (float)9969);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.END_LOOP;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.EndLoop, init14, sender, string.Empty, (float)9969);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.EndLoop;
         init14 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1658,7 +1658,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init14 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.END_LOOP, sender, string.Empty, (float)9969);
+        sender.ResetAgent((int)BLUnitAI.ActionType.EndLoop, sender, string.Empty, (float)9969);
         rst14 = false;
     }
 
@@ -1720,8 +1720,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         // calls, including their resets. The same parameter reaches the game-side forwards for all
         // three, and the attack loop under Tick31 uses a different value. Keep the three calls of
         // one loop in step when changing it.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WHILE_LOOP, init16, sender, string.Empty, (float)9969);
-        sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WHILE_LOOP;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WhileLoop, init16, sender, string.Empty, (float)9969);
+        sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WhileLoop;
         switch (result)
         {
             // Only when the decorator succeeds does the child's own result decide the outcome.
@@ -1767,7 +1767,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         }
         // Re-arming init means the next entry into this decorator calls its init forward again.
         init16 = true;
-        sender.ResetAgent((int)BLUnitAI.DecoratorType.WHILE_LOOP, sender, string.Empty, (float)9969);
+        sender.ResetAgent((int)BLUnitAI.DecoratorType.WhileLoop, sender, string.Empty, (float)9969);
         // The decorator is reset before its child, so the agent sees the loop's reset before the
         // resets of the actions inside it.
         this.Reset15(sender);
@@ -1829,8 +1829,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst18 = true;
         SetActiveComponent(18);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.FINISH_HELPING_HERO, init18, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.FINISH_HELPING_HERO;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.FinishHelpingHero, init18, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.FinishHelpingHero;
         init18 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1852,7 +1852,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init18 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.FINISH_HELPING_HERO, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.FinishHelpingHero, sender, string.Empty, 0f);
         rst18 = false;
     }
 
@@ -1861,8 +1861,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst19 = true;
         SetActiveComponent(19);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.BOOLEAN_FALSE, init19, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.BOOLEAN_FALSE;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.BooleanFalse, init19, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.BooleanFalse;
         init19 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -1884,7 +1884,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init19 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.BOOLEAN_FALSE, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.BooleanFalse, sender, string.Empty, 0f);
         rst19 = false;
     }
 
@@ -2011,8 +2011,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst22 = true;
         SetActiveComponent(22);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.CHECK_ENEMY_ON_ATTACK_RANGE_HERO_LAST, init22, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.CHECK_ENEMY_ON_ATTACK_RANGE_HERO_LAST;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast, init22, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast;
         init22 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -2034,7 +2034,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init22 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.CHECK_ENEMY_ON_ATTACK_RANGE_HERO_LAST, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast, sender, string.Empty, 0f);
         rst22 = false;
     }
     
@@ -2044,8 +2044,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         rst23 = true;
         SetActiveComponent(23);
         // Matches Tick28 and Tick30 so the game side can tell this loop from the hero-helping one.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.START_LOOP, init23, sender, string.Empty, (float)9989);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.START_LOOP;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.StartLoop, init23, sender, string.Empty, (float)9989);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.StartLoop;
         init23 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -2067,7 +2067,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init23 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.START_LOOP, sender, string.Empty, (float)9989);
+        sender.ResetAgent((int)BLUnitAI.ActionType.StartLoop, sender, string.Empty, (float)9989);
         rst23 = false;
     }
 
@@ -2076,8 +2076,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst24 = true;
         SetActiveComponent(24);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IS_TARGET_ALIVE, init24, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.IS_TARGET_ALIVE;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IsTargetAlive, init24, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.IsTargetAlive;
         init24 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -2099,7 +2099,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init24 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.IS_TARGET_ALIVE, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.IsTargetAlive, sender, string.Empty, 0f);
         rst24 = false;
     }
 
@@ -2108,8 +2108,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst25 = true;
         SetActiveComponent(25);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE, init25, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.IsTargetOnAttackRange, init25, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.IsTargetOnAttackRange;
         init25 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -2131,7 +2131,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init25 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.IS_TARGET_ON_ATTACK_RANGE, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.IsTargetOnAttackRange, sender, string.Empty, 0f);
         rst25 = false;
     }
 
@@ -2140,8 +2140,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst26 = true;
         SetActiveComponent(26);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.NORMAL_ATTACK, init26, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.NORMAL_ATTACK;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.NormalAttack, init26, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.NormalAttack;
         init26 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -2163,7 +2163,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init26 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.NORMAL_ATTACK, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.NormalAttack, sender, string.Empty, 0f);
         rst26 = false;
     }
 
@@ -2227,8 +2227,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst28 = true;
         SetActiveComponent(28);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.END_LOOP, init28, sender, string.Empty, (float)9989);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.END_LOOP;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.EndLoop, init28, sender, string.Empty, (float)9989);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.EndLoop;
         init28 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -2250,7 +2250,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init28 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.END_LOOP, sender, string.Empty, (float)9989);
+        sender.ResetAgent((int)BLUnitAI.ActionType.EndLoop, sender, string.Empty, (float)9989);
         rst28 = false;
     }
 
@@ -2312,8 +2312,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         // The float parameter here matches Tick23 and Tick28 and their resets, and differs from
         // the hero-helping loop. The same value has to appear in every call that belongs to this
         // loop.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WHILE_LOOP, init30, sender, string.Empty, (float)9989);
-        sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WHILE_LOOP;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WhileLoop, init30, sender, string.Empty, (float)9989);
+        sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WhileLoop;
         switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
@@ -2355,7 +2355,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init30 = true;
-        sender.ResetAgent((int)BLUnitAI.DecoratorType.WHILE_LOOP, sender, string.Empty, (float)9989);
+        sender.ResetAgent((int)BLUnitAI.DecoratorType.WhileLoop, sender, string.Empty, (float)9989);
         this.Reset29(sender);
         rst30 = false;
     }
@@ -2422,8 +2422,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         SetActiveComponent(32);
         // AlwaysRunning is the idle action. Its result is passed up unchanged to the
         // WhileEnemyNotOnAttackRange_HeroLast decorator.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.ALWAYS_RUNNING, init32, sender, string.Empty, 0f);
-		sender.LastTickedAction = (int)BLUnitAI.ActionType.ALWAYS_RUNNING;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.AlwaysRunning, init32, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLUnitAI.ActionType.AlwaysRunning;
         init32 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
         {
@@ -2445,7 +2445,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init32 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.ALWAYS_RUNNING, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.ActionType.AlwaysRunning, sender, string.Empty, 0f);
         rst32 = false;
     }
 
@@ -2456,8 +2456,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         SetActiveComponent(33);
         // This decorator guards the idle action. Its Failure becomes Success, so Tick34 and the
         // parent decorator see a finished branch.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WHILE_ENEMY_NOT_ON_ATTACK_RANGE_HERO_LAST, init33, sender, string.Empty, 0f);
-        sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WHILE_ENEMY_NOT_ON_ATTACK_RANGE_HERO_LAST;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast, init33, sender, string.Empty, 0f);
+        sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast;
         switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
@@ -2497,7 +2497,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init33 = true;
-        sender.ResetAgent((int)BLUnitAI.DecoratorType.WHILE_ENEMY_NOT_ON_ATTACK_RANGE_HERO_LAST, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast, sender, string.Empty, 0f);
         this.Reset32(sender);
         rst33 = false;
     }
@@ -2560,8 +2560,8 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         // Every tick first asks the hero-not-abused decorator. Success means the guarded selector
         // runs. Failure ends the decorator with Success, so the root selector stops there and the
         // tower takes no idle or attack branch that tick.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WHILE_HERO_NOT_ABUSED, init35, sender, string.Empty, 0f);
-        sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WHILE_HERO_NOT_ABUSED;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WhileHeroNotAbused, init35, sender, string.Empty, 0f);
+        sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WhileHeroNotAbused;
         switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
@@ -2607,7 +2607,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init35 = true;
-        sender.ResetAgent((int)BLUnitAI.DecoratorType.WHILE_HERO_NOT_ABUSED, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLUnitAI.DecoratorType.WhileHeroNotAbused, sender, string.Empty, 0f);
         this.Reset34(sender);
         rst35 = false;
     }
