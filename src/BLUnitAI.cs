@@ -237,8 +237,7 @@ public class BLUnitAI
 	}
 	
 	/// <summary>
-	/// The switch has no cases, so this returns null for every collection type and
-	/// fallbackCollection is never returned.
+	/// The switch has no cases, so this returns fallbackCollection for every collection type.
 	/// </summary>
 	public static ICollection InstantiateCollection(CollectionType collectionType, ICollection fallbackCollection)
 	{
@@ -246,7 +245,7 @@ public class BLUnitAI
 		{
 		}
 		
-		return null;
+		return fallbackCollection;
 	}
 
 	#endregion

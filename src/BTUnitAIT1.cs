@@ -101,8 +101,9 @@ public class BTUnitAIT1 :
 	{
 		Behave.Runtime.Core.Init();
 		ActiveCollection=collection;
-		ActiveContext=-1;
-		LastTickedAction=LastTicked=ActiveID=LastTickedDecorator=-1;
+		ActiveContext=16;
+		LastTickedAction=LastTicked=ActiveID=124;
+		LastTickedDecorator=130;
 		ActiveComponent=-1;
 		TickInit=TickActive=false;
 		Init(agent);

@@ -322,8 +322,8 @@ LastTickedDecorator = (int)0x00000082;
 
     /// <summary>
     /// This is the dispatch for every leaf action and decorator id. On an init tick the init hook
-    /// runs first. If it returns Running, the tick hook is skipped for this call. With no init
-    /// hook, result stays Success and the tick hook runs straight away.
+    /// runs first. If it returns Failure, the tick hook is skipped and Failure is returned. With no
+    /// init hook, result stays Success and the tick hook runs straight away.
     /// </summary>
     public override Behave.Runtime.BehaveResult TickAgent(int id, bool init, Behave.Runtime.Tree sender, string stringParameter, float floatParameter)
     {
@@ -341,7 +341,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFIsUnitActive != null) { result = AIFIsUnitActive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFIsUnitActive != null) { result = ATFIsUnitActive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -353,7 +353,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFIsUnitAlive != null) { result = AIFIsUnitAlive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFIsUnitAlive != null) { result = ATFIsUnitAlive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -365,7 +365,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFIsUnitAliveAndActive != null) { result = AIFIsUnitAliveAndActive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFIsUnitAliveAndActive != null) { result = ATFIsUnitAliveAndActive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -377,7 +377,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFNew_action != null) { result = AIFNew_action(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFNew_action != null) { result = ATFNew_action(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -389,7 +389,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFOnUnitAliveProcess != null) { result = AIFOnUnitAliveProcess(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFOnUnitAliveProcess != null) { result = ATFOnUnitAliveProcess(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -401,7 +401,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFPlayAnim != null) { result = AIFPlayAnim(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFPlayAnim != null) { result = ATFPlayAnim(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -413,7 +413,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFPrintf != null) { result = AIFPrintf(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFPrintf != null) { result = ATFPrintf(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -425,7 +425,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFProcessUnitTree != null) { result = AIFProcessUnitTree(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFProcessUnitTree != null) { result = ATFProcessUnitTree(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -437,7 +437,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFSetFalseWhenActive != null) { result = AIFSetFalseWhenActive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFSetFalseWhenActive != null) { result = ATFSetFalseWhenActive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -449,7 +449,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFSetFalseWhenAlive != null) { result = AIFSetFalseWhenAlive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFSetFalseWhenAlive != null) { result = ATFSetFalseWhenAlive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -461,7 +461,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFSetFalseWhenAliveAndActive != null) { result = AIFSetFalseWhenAliveAndActive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFSetFalseWhenAliveAndActive != null) { result = ATFSetFalseWhenAliveAndActive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -473,7 +473,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFSetFalseWhenNotActive != null) { result = AIFSetFalseWhenNotActive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFSetFalseWhenNotActive != null) { result = ATFSetFalseWhenNotActive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -485,7 +485,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFSetFalseWhenNotAlive != null) { result = AIFSetFalseWhenNotAlive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFSetFalseWhenNotAlive != null) { result = ATFSetFalseWhenNotAlive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -497,7 +497,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFSetFalseWhenNotAliveOrNotActive != null) { result = AIFSetFalseWhenNotAliveOrNotActive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFSetFalseWhenNotAliveOrNotActive != null) { result = ATFSetFalseWhenNotAliveOrNotActive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -509,7 +509,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFAlwaysRunning != null) { result = AIFAlwaysRunning(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFAlwaysRunning != null) { result = ATFAlwaysRunning(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -521,7 +521,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFIsGameActive != null) { result = AIFIsGameActive(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFIsGameActive != null) { result = ATFIsGameActive(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -533,7 +533,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFIsOnStun != null) { result = AIFIsOnStun(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFIsOnStun != null) { result = ATFIsOnStun(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -545,7 +545,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFStartLoop != null) { result = AIFStartLoop(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFStartLoop != null) { result = ATFStartLoop(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -557,7 +557,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFWaitForStunToHeal != null) { result = AIFWaitForStunToHeal(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFWaitForStunToHeal != null) { result = ATFWaitForStunToHeal(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -569,7 +569,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFEndLoop != null) { result = AIFEndLoop(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFEndLoop != null) { result = ATFEndLoop(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -581,7 +581,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFFinalFantasyX != null) { result = AIFFinalFantasyX(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFFinalFantasyX != null) { result = ATFFinalFantasyX(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -593,7 +593,7 @@ ActiveFloatParameter = floatParameter;
         if (init)
         {
             if (AIFBooleanFalse != null) { result = AIFBooleanFalse(sender); }
-            if (result == Behave.Runtime.BehaveResult.Running) { break; }
+            if (result == Behave.Runtime.BehaveResult.Failure) { break; }
         }
         if(ATFBooleanFalse != null) { result = ATFBooleanFalse(sender); }
         else { result = sender.ActiveAgent.Tick(sender); }
@@ -608,7 +608,7 @@ ActiveFloatParameter = floatParameter;
             {
                 result = DIFOnNotStunned(sender);
             }
-            if (result == Behave.Runtime.BehaveResult.Running)
+            if (result == Behave.Runtime.BehaveResult.Failure)
             {
                 break;
             }
@@ -631,7 +631,7 @@ ActiveFloatParameter = floatParameter;
             {
                 result = DIFWhileGameActive(sender);
             }
-            if (result == Behave.Runtime.BehaveResult.Running)
+            if (result == Behave.Runtime.BehaveResult.Failure)
             {
                 break;
             }
@@ -654,7 +654,7 @@ ActiveFloatParameter = floatParameter;
             {
                 result = DIFWhileLoop(sender);
             }
-            if (result == Behave.Runtime.BehaveResult.Running)
+            if (result == Behave.Runtime.BehaveResult.Failure)
             {
                 break;
             }

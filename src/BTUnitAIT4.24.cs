@@ -63,6 +63,10 @@ public partial class BTUnitAIT4 : Tree
                 {
                     return Tick22( sender );
                 }
+                if ( idx22 - 1 == 2 )
+                {
+                    return Tick22( sender );
+                }
                 if ( idx22 - 1 == 3 )
                 {
                     return Tick22( sender );

@@ -1612,6 +1612,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			// Success only after all three steps succeed. A failure at any step resets every
 			// step's state and fails this branch.
 			if(++idx14 >= 3) { Reset14(sender); return BehaveResult.Success; }
+			if(idx14 > 0) return Tick14(sender);
 			if(idx14 > 1) return Tick14(sender);
 			if(idx14 > 2) return Tick14(sender);
 			break;

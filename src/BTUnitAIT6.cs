@@ -3051,6 +3051,9 @@ public class BTUnitAIT6 : Behave.Runtime.Tree {
             if( ( index - 1 ) == 3 ) {
                return Tick22( sender );
             }
+            if( ( index - 1 ) == 4 ) {
+               return Tick22( sender );
+            }
             if( ( index - 1 ) == 5 ) {
                return Tick22( sender );
             }
