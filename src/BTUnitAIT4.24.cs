@@ -47,8 +47,8 @@ public partial class BTUnitAIT4 : Tree
         {
             case BehaveResult.Success:
             {
-                // Reaching 5 ends the sequence with success. The checks below decide which next
-                // child is started in the same tick.
+                // Reaching 5 ends the sequence with success. The checks below start the next child
+                // in the same tick.
                 idx22 = ( temp = idx22 + 1 );
                 if ( temp >= 5 )
                 {

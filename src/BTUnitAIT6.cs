@@ -3031,8 +3031,8 @@ public class BTUnitAIT6 : Behave.Runtime.Tree {
       }
       int index;
       switch( result ) {
-         // A step succeeded. Advance and, where listed below, continue into the next step in the
-         // same frame. When index reaches 6, the branch completes with Success.
+         // A step succeeded. Advance and continue into the next step in the same frame. When
+         // index reaches 6, the branch completes with Success.
          case Behave.Runtime.BehaveResult.Success: {
             index = ( idx22 += 1 );
             if( index >= 6 ) {
