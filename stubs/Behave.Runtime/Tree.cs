@@ -34,13 +34,11 @@ namespace Behave.Runtime
 		public abstract int DataSize { get; }
 
 		/// <summary>
-		/// Takes the agent as the tree's active agent until the first tick, with no reset pending.
+		/// Takes the agent as the tree's active agent until the first tick.
 		/// </summary>
 		protected void Init(IAgent agent)
 		{
 			ActiveAgent = agent;
-			ActiveData = null;
-			ResetRequest = false;
 		}
 
 		public abstract BehaveResult Tick(IAgent agent, Tree sender, object data);
