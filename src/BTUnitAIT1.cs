@@ -231,7 +231,8 @@ public class BTUnitAIT1 :
 		ActiveData=null;
 		ActiveAgent=null;
 		// These bookkeeping values are assigned after the reset cascade so that the resets, which
-		// themselves update LastTickedAction and similar state, cannot overwrite them.
+		// themselves update LastTickedAction and similar state, cannot overwrite them. 124, 130 and 16
+		// are BLUnitAI's Unknown action, decorator and context, the same values the constructor sets.
 		LastTickedAction=124;
 		LastTickedDecorator=130;
 		ActiveContext=16;
