@@ -38,15 +38,14 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Success;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // Reaching 4 means every child succeeded. Each earlier success re-enters so the
                 // following child runs in the same tick.
-                idx10 = ( temp = idx10 + 1 );
-                if ( temp >= 4 )
+                idx10++;
+                if ( idx10 >= 4 )
                 {
                     Reset10( sender );
                     return BehaveResult.Success;

@@ -33,15 +33,14 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Success;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // Reaching 3 means all three children succeeded. Otherwise the method re-enters to
                 // run the next child in this tick.
-                idx14 = ( temp = idx14 + 1 );
-                if ( temp >= 3 )
+                idx14++;
+                if ( idx14 >= 3 )
                 {
                     Reset14( sender );
                     return BehaveResult.Success;

@@ -30,14 +30,13 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Failure;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Failure:
             {
                 // A failure moves to the next child. Reaching 2 means every option failed.
-                idx19 = ( temp = idx19 + 1 );
-                if ( temp >= 2 )
+                idx19++;
+                if ( idx19 >= 2 )
                 {
                     Reset19( sender );
                     return BehaveResult.Failure;

@@ -42,15 +42,14 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Success;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // Reaching 5 ends the sequence with success. The checks below start the next child
                 // in the same tick.
-                idx22 = ( temp = idx22 + 1 );
-                if ( temp >= 5 )
+                idx22++;
+                if ( idx22 >= 5 )
                 {
                     Reset22( sender );
                     return BehaveResult.Success;

@@ -30,14 +30,13 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Failure;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // Reaching 2 means both children succeeded, which this node reports as Failure.
-                idx26 = ( temp = idx26 + 1 );
-                if ( temp >= 2 )
+                idx26++;
+                if ( idx26 >= 2 )
                 {
                     Reset26( sender );
                     return BehaveResult.Failure;

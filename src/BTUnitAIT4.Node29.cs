@@ -29,14 +29,13 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Success;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // Reaching 2 means both children succeeded.
-                idx29 = ( temp = idx29 + 1 );
-                if ( temp >= 2 )
+                idx29++;
+                if ( idx29 >= 2 )
                 {
                     Reset29( sender );
                     return BehaveResult.Success;

@@ -31,15 +31,14 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Success;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // Advances to the next child. When both children are done, the node resets and
                 // succeeds.
-                idx3 = ( temp = idx3 + 1 );
-                if ( temp >= 2 )
+                idx3++;
+                if ( idx3 >= 2 )
                 {
                     Reset3( sender );
                     return BehaveResult.Success;

@@ -33,15 +33,14 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Success;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // Reaching 3 means all three children succeeded. Each earlier success re-enters to
                 // start the next child in this tick.
-                idx38 = ( temp = idx38 + 1 );
-                if ( temp >= 3 )
+                idx38++;
+                if ( idx38 >= 3 )
                 {
                     Reset38( sender );
                     return BehaveResult.Success;

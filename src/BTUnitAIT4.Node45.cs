@@ -29,14 +29,13 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Success;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // Reaching 2 means both children succeeded.
-                idx45 = ( temp = idx45 + 1 );
-                if ( temp >= 2 )
+                idx45++;
+                if ( idx45 >= 2 )
                 {
                     Reset45( sender );
                     return BehaveResult.Success;

@@ -30,14 +30,13 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Failure;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // Reaching 2 means both children succeeded, which this node reports as Failure.
-                idx48 = ( temp = idx48 + 1 );
-                if ( temp >= 2 )
+                idx48++;
+                if ( idx48 >= 2 )
                 {
                     Reset48( sender );
                     return BehaveResult.Failure;

@@ -34,15 +34,14 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Success;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Success:
             {
                 // For example, Tick0 succeeds, so idx5 becomes 1 and Tick3 is tried in the same
                 // call. Reaching 3 means all three children are done.
-                idx5 = ( temp = idx5 + 1 );
-                if ( temp >= 3 )
+                idx5++;
+                if ( idx5 >= 3 )
                 {
                     Reset5( sender );
                     return BehaveResult.Success;

@@ -56,15 +56,14 @@ public partial class BTUnitAIT4 : Tree
                 return BehaveResult.Failure;
             }
         }
-        int temp;
         switch ( result )
         {
             case BehaveResult.Failure:
             {
                 // A failed branch moves on and re-enters at once, so several branches can be tried
                 // within one tick. Reaching 8 means every branch failed.
-                idx52 = ( temp = idx52 + 1 );
-                if ( temp >= 8 )
+                idx52++;
+                if ( idx52 >= 8 )
                 {
                     Reset52( sender );
                     return BehaveResult.Failure;
