@@ -113,15 +113,13 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
         Behave.Runtime.Core.Init();
         base.ActiveCollection = collection;
         base.ActiveContext = 16;
-        int _ActiveIDInit = 124;
-        base.LastTickedAction = _ActiveIDInit;
-        base.LastTicked = _ActiveIDInit;
-        base.ActiveID = _ActiveIDInit;
+        base.LastTickedAction = 124;
+        base.LastTicked = 124;
+        base.ActiveID = 124;
         base.LastTickedDecorator = 130;
         ActiveComponent = -1;
-        bool _TickActive = (bool)(false);
-        base.TickInit = _TickActive;
-        base.TickActive = _TickActive;
+        base.TickInit = false;
+        base.TickActive = false;
         base.Init(agent);
         if (reflectAgent)
         {
@@ -170,7 +168,7 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     /// <summary>
     /// The update frequency of this tree.
     /// </summary>
-    public override float Frequency { get { return (float)(1f); } }
+    public override float Frequency { get { return 1f; } }
     /// <summary>
     /// The unique name of this type.
     /// </summary>
@@ -203,7 +201,7 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
         // Forwards should not keep references to them past the tick.
         ActiveData = data;
         base.LastTickTime = Behave.Runtime.Resources.Time;
-        Behave.Runtime.BehaveResult __result = Tick30(sender);
+        Behave.Runtime.BehaveResult result = Tick30(sender);
         ActiveData = null;
         ActiveAgent = null;
         TickActive = false;
@@ -213,7 +211,7 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
         {
             Reset(agent, sender, data);
         }
-        return __result;
+        return result;
     }
     /// <summary>
     /// Resets an instance of this BehaveTree.
@@ -243,7 +241,7 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     public override Behave.Runtime.BehaveResult TickAgent(int id, bool init, Behave.Runtime.Tree sender, string stringParameter, float floatParameter)
     {
         // Starts as Success so that a missing init forward does not block the tick.
-        Behave.Runtime.BehaveResult __result = Behave.Runtime.BehaveResult.Success;
+        Behave.Runtime.BehaveResult result = Behave.Runtime.BehaveResult.Success;
         ActiveID = id;
         TickInit = init;
         ActiveStringParameter = stringParameter;
@@ -255,348 +253,348 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
             {
                 if (AIFBooleanFalse != null)
                 {
-                    __result = AIFBooleanFalse(sender);
+                    result = AIFBooleanFalse(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFBooleanFalse != null)
             {
-                __result = ATFBooleanFalse(sender);
+                result = ATFBooleanFalse(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 21:
             if (init)
             {
                 if (AIFBooleanTrue != null)
                 {
-                    __result = AIFBooleanTrue(sender);
+                    result = AIFBooleanTrue(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFBooleanTrue != null)
             {
-                __result = ATFBooleanTrue(sender);
+                result = ATFBooleanTrue(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 24:
             if (init)
             {
                 if (AIFChaseTarget != null)
                 {
-                    __result = AIFChaseTarget(sender);
+                    result = AIFChaseTarget(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFChaseTarget != null)
             {
-                __result = ATFChaseTarget(sender);
+                result = ATFChaseTarget(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 110:
             if (init)
             {
                 if (AIFSetTrueWhenTargetIsDead != null)
                 {
-                    __result = AIFSetTrueWhenTargetIsDead(sender);
+                    result = AIFSetTrueWhenTargetIsDead(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFSetTrueWhenTargetIsDead != null)
             {
-                __result = ATFSetTrueWhenTargetIsDead(sender);
+                result = ATFSetTrueWhenTargetIsDead(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 111:
             if (init)
             {
                 if (AIFSetTrueWhenTargetOnAttackRange != null)
                 {
-                    __result = AIFSetTrueWhenTargetOnAttackRange(sender);
+                    result = AIFSetTrueWhenTargetOnAttackRange(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFSetTrueWhenTargetOnAttackRange != null)
             {
-                __result = ATFSetTrueWhenTargetOnAttackRange(sender);
+                result = ATFSetTrueWhenTargetOnAttackRange(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 112:
             if (init)
             {
                 if (AIFSetTrueWhenTargetOutOfSightRange != null)
                 {
-                    __result = AIFSetTrueWhenTargetOutOfSightRange(sender);
+                    result = AIFSetTrueWhenTargetOutOfSightRange(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFSetTrueWhenTargetOutOfSightRange != null)
             {
-                __result = ATFSetTrueWhenTargetOutOfSightRange(sender);
+                result = ATFSetTrueWhenTargetOutOfSightRange(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 114:
             if (init)
             {
                 if (AIFStartLoop != null)
                 {
-                    __result = AIFStartLoop(sender);
+                    result = AIFStartLoop(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFStartLoop != null)
             {
-                __result = ATFStartLoop(sender);
+                result = ATFStartLoop(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 118:
             if (init)
             {
                 if (AIFUseSkillIfItsPossible != null)
                 {
-                    __result = AIFUseSkillIfItsPossible(sender);
+                    result = AIFUseSkillIfItsPossible(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFUseSkillIfItsPossible != null)
             {
-                __result = ATFUseSkillIfItsPossible(sender);
+                result = ATFUseSkillIfItsPossible(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 35:
             if (init)
             {
                 if (AIFEndLoop != null)
                 {
-                    __result = AIFEndLoop(sender);
+                    result = AIFEndLoop(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFEndLoop != null)
             {
-                __result = ATFEndLoop(sender);
+                result = ATFEndLoop(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 39:
             if (init)
             {
                 if (AIFIncrementAttackCounter != null)
                 {
-                    __result = AIFIncrementAttackCounter(sender);
+                    result = AIFIncrementAttackCounter(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFIncrementAttackCounter != null)
             {
-                __result = ATFIncrementAttackCounter(sender);
+                result = ATFIncrementAttackCounter(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 42:
             if (init)
             {
                 if (AIFInitializeAttackCounter != null)
                 {
-                    __result = AIFInitializeAttackCounter(sender);
+                    result = AIFInitializeAttackCounter(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFInitializeAttackCounter != null)
             {
-                __result = ATFInitializeAttackCounter(sender);
+                result = ATFInitializeAttackCounter(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 59:
             if (init)
             {
                 if (AIFIsTargetAlive != null)
                 {
-                    __result = AIFIsTargetAlive(sender);
+                    result = AIFIsTargetAlive(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFIsTargetAlive != null)
             {
-                __result = ATFIsTargetAlive(sender);
+                result = ATFIsTargetAlive(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 61:
             if (init)
             {
                 if (AIFIsTargetOnAttackRange != null)
                 {
-                    __result = AIFIsTargetOnAttackRange(sender);
+                    result = AIFIsTargetOnAttackRange(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFIsTargetOnAttackRange != null)
             {
-                __result = ATFIsTargetOnAttackRange(sender);
+                result = ATFIsTargetOnAttackRange(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 62:
             if (init)
             {
                 if (AIFIsTargetOnSightRange != null)
                 {
-                    __result = AIFIsTargetOnSightRange(sender);
+                    result = AIFIsTargetOnSightRange(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFIsTargetOnSightRange != null)
             {
-                __result = ATFIsTargetOnSightRange(sender);
+                result = ATFIsTargetOnSightRange(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 71:
             if (init)
             {
                 if (AIFNew_action != null)
                 {
-                    __result = AIFNew_action(sender);
+                    result = AIFNew_action(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFNew_action != null)
             {
-                __result = ATFNew_action(sender);
+                result = ATFNew_action(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 72:
             if (init)
             {
                 if (AIFNormalAttack != null)
                 {
-                    __result = AIFNormalAttack(sender);
+                    result = AIFNormalAttack(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFNormalAttack != null)
             {
-                __result = ATFNormalAttack(sender);
+                result = ATFNormalAttack(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 75:
             if (init)
             {
                 if (AIFPickSkillPattern != null)
                 {
-                    __result = AIFPickSkillPattern(sender);
+                    result = AIFPickSkillPattern(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (ATFPickSkillPattern != null)
             {
-                __result = ATFPickSkillPattern(sender);
+                result = ATFPickSkillPattern(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         case 129:
             if (init)
             {
                 if (DIFWhileLoop != null)
                 {
-                    __result = DIFWhileLoop(sender);
+                    result = DIFWhileLoop(sender);
                 }
-                if (__result == Behave.Runtime.BehaveResult.Failure)
+                if (result == Behave.Runtime.BehaveResult.Failure)
                 {
                     break;
                 }
             }
             if (DTFWhileLoop != null)
             {
-                __result = DTFWhileLoop(sender);
+                result = DTFWhileLoop(sender);
                 break;
             }
-            __result = sender.ActiveAgent.Tick(sender);
+            result = sender.ActiveAgent.Tick(sender);
             break;
         default:
         	// An id not listed here fails the node and logs an error. Node ids in the TickN
         	// methods must therefore appear in this switch.
         	Behave.Runtime.Resources.LogError("Tree evaluation error: Invalid ID: " + id);
-            __result = Behave.Runtime.BehaveResult.Failure;
+            result = Behave.Runtime.BehaveResult.Failure;
             break;
         }
         // Active fields are cleared after each dispatch, so they hold values only while a forward
@@ -604,7 +602,7 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
         ActiveID = -1;
         ActiveStringParameter = string.Empty;
         ActiveFloatParameter = 0;
-        return __result;
+        return result;
     }
     /// <summary>
     /// Resets an AgentNode of this BehaveTree.
@@ -811,58 +809,58 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
         switch (id)
         {
         case 20:
-            AIFBooleanFalse = (Behave.Runtime.TickForward)forward;
+            AIFBooleanFalse = forward;
             break;
         case 21:
-            AIFBooleanTrue = (Behave.Runtime.TickForward)forward;
+            AIFBooleanTrue = forward;
             break;
         case 24:
-            AIFChaseTarget = (Behave.Runtime.TickForward)forward;
+            AIFChaseTarget = forward;
             break;
         case 110:
-            AIFSetTrueWhenTargetIsDead = (Behave.Runtime.TickForward)forward;
+            AIFSetTrueWhenTargetIsDead = forward;
             break;
         case 111:
-            AIFSetTrueWhenTargetOnAttackRange = (Behave.Runtime.TickForward)forward;
+            AIFSetTrueWhenTargetOnAttackRange = forward;
             break;
         case 112:
-            AIFSetTrueWhenTargetOutOfSightRange = (Behave.Runtime.TickForward)forward;
+            AIFSetTrueWhenTargetOutOfSightRange = forward;
             break;
         case 114:
-            AIFStartLoop = (Behave.Runtime.TickForward)forward;
+            AIFStartLoop = forward;
             break;
         case 118:
-            AIFUseSkillIfItsPossible = (Behave.Runtime.TickForward)forward;
+            AIFUseSkillIfItsPossible = forward;
             break;
         case 35:
-            AIFEndLoop = (Behave.Runtime.TickForward)forward;
+            AIFEndLoop = forward;
             break;
         case 39:
-            AIFIncrementAttackCounter = (Behave.Runtime.TickForward)forward;
+            AIFIncrementAttackCounter = forward;
             break;
         case 42:
-            AIFInitializeAttackCounter = (Behave.Runtime.TickForward)forward;
+            AIFInitializeAttackCounter = forward;
             break;
         case 59:
-            AIFIsTargetAlive = (Behave.Runtime.TickForward)forward;
+            AIFIsTargetAlive = forward;
             break;
         case 61:
-            AIFIsTargetOnAttackRange = (Behave.Runtime.TickForward)forward;
+            AIFIsTargetOnAttackRange = forward;
             break;
         case 62:
-            AIFIsTargetOnSightRange = (Behave.Runtime.TickForward)forward;
+            AIFIsTargetOnSightRange = forward;
             break;
         case 71:
-            AIFNew_action = (Behave.Runtime.TickForward)forward;
+            AIFNew_action = forward;
             break;
         case 72:
-            AIFNormalAttack = (Behave.Runtime.TickForward)forward;
+            AIFNormalAttack = forward;
             break;
         case 75:
-            AIFPickSkillPattern = (Behave.Runtime.TickForward)forward;
+            AIFPickSkillPattern = forward;
             break;
         case 129:
-            DIFWhileLoop = (Behave.Runtime.TickForward)forward;
+            DIFWhileLoop = forward;
             break;
         default:
             return false;
@@ -877,58 +875,58 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
         switch (id)
         {
         case 20:
-            ATFBooleanFalse = (Behave.Runtime.TickForward)forward;
+            ATFBooleanFalse = forward;
             break;
         case 21:
-            ATFBooleanTrue = (Behave.Runtime.TickForward)forward;
+            ATFBooleanTrue = forward;
             break;
         case 24:
-            ATFChaseTarget = (Behave.Runtime.TickForward)forward;
+            ATFChaseTarget = forward;
             break;
         case 110:
-            ATFSetTrueWhenTargetIsDead = (Behave.Runtime.TickForward)forward;
+            ATFSetTrueWhenTargetIsDead = forward;
             break;
         case 111:
-            ATFSetTrueWhenTargetOnAttackRange = (Behave.Runtime.TickForward)forward;
+            ATFSetTrueWhenTargetOnAttackRange = forward;
             break;
         case 112:
-            ATFSetTrueWhenTargetOutOfSightRange = (Behave.Runtime.TickForward)forward;
+            ATFSetTrueWhenTargetOutOfSightRange = forward;
             break;
         case 114:
-            ATFStartLoop = (Behave.Runtime.TickForward)forward;
+            ATFStartLoop = forward;
             break;
         case 118:
-            ATFUseSkillIfItsPossible = (Behave.Runtime.TickForward)forward;
+            ATFUseSkillIfItsPossible = forward;
             break;
         case 35:
-            ATFEndLoop = (Behave.Runtime.TickForward)forward;
+            ATFEndLoop = forward;
             break;
         case 39:
-            ATFIncrementAttackCounter = (Behave.Runtime.TickForward)forward;
+            ATFIncrementAttackCounter = forward;
             break;
         case 42:
-            ATFInitializeAttackCounter = (Behave.Runtime.TickForward)forward;
+            ATFInitializeAttackCounter = forward;
             break;
         case 59:
-            ATFIsTargetAlive = (Behave.Runtime.TickForward)forward;
+            ATFIsTargetAlive = forward;
             break;
         case 61:
-            ATFIsTargetOnAttackRange = (Behave.Runtime.TickForward)forward;
+            ATFIsTargetOnAttackRange = forward;
             break;
         case 62:
-            ATFIsTargetOnSightRange = (Behave.Runtime.TickForward)forward;
+            ATFIsTargetOnSightRange = forward;
             break;
         case 71:
-            ATFNew_action = (Behave.Runtime.TickForward)forward;
+            ATFNew_action = forward;
             break;
         case 72:
-            ATFNormalAttack = (Behave.Runtime.TickForward)forward;
+            ATFNormalAttack = forward;
             break;
         case 75:
-            ATFPickSkillPattern = (Behave.Runtime.TickForward)forward;
+            ATFPickSkillPattern = forward;
             break;
         case 129:
-            DTFWhileLoop = (Behave.Runtime.TickForward)forward;
+            DTFWhileLoop = forward;
             break;
         default:
             return false;
@@ -943,58 +941,58 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
         switch (id)
         {
         case 20:
-            ARFBooleanFalse = (Behave.Runtime.ResetForward)forward;
+            ARFBooleanFalse = forward;
             break;
         case 21:
-            ARFBooleanTrue = (Behave.Runtime.ResetForward)forward;
+            ARFBooleanTrue = forward;
             break;
         case 24:
-            ARFChaseTarget = (Behave.Runtime.ResetForward)forward;
+            ARFChaseTarget = forward;
             break;
         case 110:
-            ARFSetTrueWhenTargetIsDead = (Behave.Runtime.ResetForward)forward;
+            ARFSetTrueWhenTargetIsDead = forward;
             break;
         case 111:
-            ARFSetTrueWhenTargetOnAttackRange = (Behave.Runtime.ResetForward)forward;
+            ARFSetTrueWhenTargetOnAttackRange = forward;
             break;
         case 112:
-            ARFSetTrueWhenTargetOutOfSightRange = (Behave.Runtime.ResetForward)forward;
+            ARFSetTrueWhenTargetOutOfSightRange = forward;
             break;
         case 114:
-            ARFStartLoop = (Behave.Runtime.ResetForward)forward;
+            ARFStartLoop = forward;
             break;
         case 118:
-            ARFUseSkillIfItsPossible = (Behave.Runtime.ResetForward)forward;
+            ARFUseSkillIfItsPossible = forward;
             break;
         case 35:
-            ARFEndLoop = (Behave.Runtime.ResetForward)forward;
+            ARFEndLoop = forward;
             break;
         case 39:
-            ARFIncrementAttackCounter = (Behave.Runtime.ResetForward)forward;
+            ARFIncrementAttackCounter = forward;
             break;
         case 42:
-            ARFInitializeAttackCounter = (Behave.Runtime.ResetForward)forward;
+            ARFInitializeAttackCounter = forward;
             break;
         case 59:
-            ARFIsTargetAlive = (Behave.Runtime.ResetForward)forward;
+            ARFIsTargetAlive = forward;
             break;
         case 61:
-            ARFIsTargetOnAttackRange = (Behave.Runtime.ResetForward)forward;
+            ARFIsTargetOnAttackRange = forward;
             break;
         case 62:
-            ARFIsTargetOnSightRange = (Behave.Runtime.ResetForward)forward;
+            ARFIsTargetOnSightRange = forward;
             break;
         case 71:
-            ARFNew_action = (Behave.Runtime.ResetForward)forward;
+            ARFNew_action = forward;
             break;
         case 72:
-            ARFNormalAttack = (Behave.Runtime.ResetForward)forward;
+            ARFNormalAttack = forward;
             break;
         case 75:
-            ARFPickSkillPattern = (Behave.Runtime.ResetForward)forward;
+            ARFPickSkillPattern = forward;
             break;
         case 129:
-            DRFWhileLoop = (Behave.Runtime.ResetForward)forward;
+            DRFWhileLoop = forward;
             break;
         default:
             return false;
@@ -1097,12 +1095,12 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst0 = true;
         SetActiveComponent(0);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(114, init0, sender, string.Empty, 7992f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(114, init0, sender, string.Empty, 7992f);
         sender.LastTickedAction = 114;
         // This only matters while the leaf is Running. On Success or Failure, Reset0 sets the flag
         // back to true anyway.
-        init0 = _c != 0;
-        switch (_c)
+        init0 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1136,10 +1134,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst1 = true;
         SetActiveComponent(1);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(59, init1, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(59, init1, sender, string.Empty, 0);
         sender.LastTickedAction = 59;
-        init1 = _c != 0;
-        switch (_c)
+        init1 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1168,10 +1166,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst2 = true;
         SetActiveComponent(2);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(62, init2, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(62, init2, sender, string.Empty, 0);
         sender.LastTickedAction = 62;
-        init2 = _c != 0;
-        switch (_c)
+        init2 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1204,27 +1202,26 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst3 = true;
         SetActiveComponent(3);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx3)
         {
             case 0:
-                __result = Tick1(sender);
+                result = Tick1(sender);
                 break;
             case 1:
-                __result = Tick2(sender);
+                result = Tick2(sender);
                 break;
             default:
                 Reset3(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
              // Pre-increments idx3 so the next call starts at the following child. Reaching 2, the
              // child count, means every child has succeeded.
-             if ((int)(__idx = ++idx3) >= 2)
+             if (++idx3 >= 2)
             {
                 Reset3(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1262,10 +1259,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst4 = true;
         SetActiveComponent(4);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(35, init4, sender, string.Empty, 7992f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(35, init4, sender, string.Empty, 7992f);
         sender.LastTickedAction = 35;
-        init4 = _c != 0;
-        switch (_c)
+        init4 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1294,10 +1291,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst5 = true;
         SetActiveComponent(5);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(20, init5, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(20, init5, sender, string.Empty, 0);
         sender.LastTickedAction = 20;
-        init5 = _c != 0;
-        switch (_c)
+        init5 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1330,25 +1327,24 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst6 = true;
         SetActiveComponent(6);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx6)
         {
             case 0:
-                __result = Tick4(sender);
+                result = Tick4(sender);
                 break;
             case 1:
-                __result = Tick5(sender);
+                result = Tick5(sender);
                 break;
             default:
                 Reset6(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
-             if ((int)(__idx = ++idx6) >= 2)
+             if (++idx6 >= 2)
             {
                 Reset6(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1385,27 +1381,26 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst7 = true;
         SetActiveComponent(7);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx7)
         {
             case 0:
-                __result = Tick3(sender);
+                result = Tick3(sender);
                 break;
             case 1:
-                __result = Tick6(sender);
+                result = Tick6(sender);
                 break;
             default:
                 Reset7(sender);
                 return Behave.Runtime.BehaveResult.Failure;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Failure:
         {
              // A child failing moves on to the next one. Failure of the last child fails the
              // selector.
-             if ((int)(__idx = ++idx7) >= 2)
+             if (++idx7 >= 2)
             {
                 Reset7(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -1442,10 +1437,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst8 = true;
         SetActiveComponent(8);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(61, init8, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(61, init8, sender, string.Empty, 0);
         sender.LastTickedAction = 61;
-        init8 = _c != 0;
-        switch (_c)
+        init8 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1474,10 +1469,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst9 = true;
         SetActiveComponent(9);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(118, init9, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(118, init9, sender, string.Empty, 0);
         sender.LastTickedAction = 118;
-        init9 = _c != 0;
-        switch (_c)
+        init9 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1509,10 +1504,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst10 = true;
         SetActiveComponent(10);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(42, init10, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(42, init10, sender, string.Empty, 0);
         sender.LastTickedAction = 42;
-        init10 = _c != 0;
-        switch (_c)
+        init10 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1541,10 +1536,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst11 = true;
         SetActiveComponent(11);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(75, init11, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(75, init11, sender, string.Empty, 0);
         sender.LastTickedAction = 75;
-        init11 = _c != 0;
-        switch (_c)
+        init11 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1577,30 +1572,29 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst12 = true;
         SetActiveComponent(12);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx12)
         {
             case 0:
-                __result = Tick9(sender);
+                result = Tick9(sender);
                 break;
             case 1:
-                __result = Tick10(sender);
+                result = Tick10(sender);
                 break;
             case 2:
-                __result = Tick11(sender);
+                result = Tick11(sender);
                 break;
             default:
                 Reset12(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
              // 3 is the child count. Keep this value in step with the cases above if a child is
              // added or removed.
-             if ((int)(__idx = ++idx12) >= 3)
+             if (++idx12 >= 3)
             {
                 Reset12(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1634,10 +1628,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst13 = true;
         SetActiveComponent(13);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(21, init13, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(21, init13, sender, string.Empty, 0);
         sender.LastTickedAction = 21;
-        init13 = _c != 0;
-        switch (_c)
+        init13 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1670,25 +1664,24 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst14 = true;
         SetActiveComponent(14);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx14)
         {
             case 0:
-                __result = Tick12(sender);
+                result = Tick12(sender);
                 break;
             case 1:
-                __result = Tick13(sender);
+                result = Tick13(sender);
                 break;
             default:
                 Reset14(sender);
                 return Behave.Runtime.BehaveResult.Failure;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Failure:
         {
-             if ((int)(__idx = ++idx14) >= 2)
+             if (++idx14 >= 2)
             {
                 Reset14(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -1724,10 +1717,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst15 = true;
         SetActiveComponent(15);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(72, init15, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(72, init15, sender, string.Empty, 0);
         sender.LastTickedAction = 72;
-        init15 = _c != 0;
-        switch (_c)
+        init15 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1760,10 +1753,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst16 = true;
         SetActiveComponent(16);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(39, init16, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(39, init16, sender, string.Empty, 0);
         sender.LastTickedAction = 39;
-        init16 = _c != 0;
-        switch (_c)
+        init16 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1797,33 +1790,32 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst17 = true;
         SetActiveComponent(17);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx17)
         {
             case 0:
-                __result = Tick8(sender);
+                result = Tick8(sender);
                 break;
             case 1:
-                __result = Tick14(sender);
+                result = Tick14(sender);
                 break;
             case 2:
-                __result = Tick15(sender);
+                result = Tick15(sender);
                 break;
             case 3:
-                __result = Tick16(sender);
+                result = Tick16(sender);
                 break;
             default:
                 Reset17(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
              // 4 is the child count. With all four succeeding in one tick, the recursion below
              // runs three times before this returns Success.
-             if ((int)(__idx = ++idx17) >= 4)
+             if (++idx17 >= 4)
             {
                 Reset17(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1863,10 +1855,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst18 = true;
         SetActiveComponent(18);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(24, init18, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(24, init18, sender, string.Empty, 0);
         sender.LastTickedAction = 24;
-        init18 = _c != 0;
-        switch (_c)
+        init18 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1899,10 +1891,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst19 = true;
         SetActiveComponent(19);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(111, init19, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(111, init19, sender, string.Empty, 0);
         sender.LastTickedAction = 111;
-        init19 = _c != 0;
-        switch (_c)
+        init19 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1935,10 +1927,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst20 = true;
         SetActiveComponent(20);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(110, init20, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(110, init20, sender, string.Empty, 0);
         sender.LastTickedAction = 110;
-        init20 = _c != 0;
-        switch (_c)
+        init20 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -1971,10 +1963,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst21 = true;
         SetActiveComponent(21);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(35, init21, sender, string.Empty, 7992f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(35, init21, sender, string.Empty, 7992f);
         sender.LastTickedAction = 35;
-        init21 = _c != 0;
-        switch (_c)
+        init21 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -2008,27 +2000,26 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst22 = true;
         SetActiveComponent(22);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx22)
         {
             case 0:
-                __result = Tick20(sender);
+                result = Tick20(sender);
                 break;
             case 1:
-                __result = Tick21(sender);
+                result = Tick21(sender);
                 break;
             default:
                 Reset22(sender);
                 return Behave.Runtime.BehaveResult.Failure;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
              // Both steps have succeeded. Reporting Failure is what stops the parallel node and
              // the selector above it.
-             if ((int)(__idx = ++idx22) >= 2)
+             if (++idx22 >= 2)
             {
                 Reset22(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -2066,10 +2057,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst23 = true;
         SetActiveComponent(23);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(112, init23, sender, string.Empty, 0);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(112, init23, sender, string.Empty, 0);
         sender.LastTickedAction = 112;
-        init23 = _c != 0;
-        switch (_c)
+        init23 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -2098,10 +2089,10 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst24 = true;
         SetActiveComponent(24);
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(35, init24, sender, string.Empty, 7992f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(35, init24, sender, string.Empty, 7992f);
         sender.LastTickedAction = 35;
-        init24 = _c != 0;
-        switch (_c)
+        init24 = result != Behave.Runtime.BehaveResult.Running;
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -2135,27 +2126,26 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst25 = true;
         SetActiveComponent(25);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx25)
         {
             case 0:
-                __result = Tick23(sender);
+                result = Tick23(sender);
                 break;
             case 1:
-                __result = Tick24(sender);
+                result = Tick24(sender);
                 break;
             default:
                 Reset25(sender);
                 return Behave.Runtime.BehaveResult.Failure;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
              // Both steps have succeeded. Reporting Failure is what ends the surrounding parallel
              // node.
-             if ((int)(__idx = ++idx25) >= 2)
+             if (++idx25 >= 2)
             {
                 Reset25(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -2196,7 +2186,7 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
         SetActiveComponent(26);
         // Holds only this pass's failure. Successes are remembered across passes in the comp26_N
         // fields, but a failure ends the node at once, so it never needs to outlive the pass.
-        bool _comp = false;
+        bool failed = false;
         // Branch 0 wraps ChaseTarget with inverted results (see Tick18). A chase that succeeds
         // therefore fails this node, and a chase that fails counts as done.
         if (!comp26_0)
@@ -2204,7 +2194,7 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
             switch (Tick18(sender))
             {
             case Behave.Runtime.BehaveResult.Success: comp26_0 = true; break;
-            case Behave.Runtime.BehaveResult.Failure: _comp = true; break;
+            case Behave.Runtime.BehaveResult.Failure: failed = true; break;
             }
         }
         // Branch 1 wraps SetTrueWhenTargetOnAttackRange, also inverted (see Tick19).
@@ -2213,7 +2203,7 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
             switch (Tick19(sender))
             {
             case Behave.Runtime.BehaveResult.Success: comp26_1 = true; break;
-            case Behave.Runtime.BehaveResult.Failure: _comp = true; break;
+            case Behave.Runtime.BehaveResult.Failure: failed = true; break;
             }
         }
         // Branch 2 is the inverted sequence IsDead then EndLoop (see Tick22). It reports Failure
@@ -2223,7 +2213,7 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
             switch (Tick22(sender))
             {
             case Behave.Runtime.BehaveResult.Success: comp26_2 = true; break;
-            case Behave.Runtime.BehaveResult.Failure: _comp = true; break;
+            case Behave.Runtime.BehaveResult.Failure: failed = true; break;
             }
         }
         // Branch 3 is the inverted sequence OutOfSightRange then EndLoop (see Tick25), with the
@@ -2233,11 +2223,11 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
             switch (Tick25(sender))
             {
             case Behave.Runtime.BehaveResult.Success: comp26_3 = true; break;
-            case Behave.Runtime.BehaveResult.Failure: _comp = true; break;
+            case Behave.Runtime.BehaveResult.Failure: failed = true; break;
             }
         }
         /*  Evaluate end-result.  */
-        if (_comp)
+        if (failed)
         {
             Reset26(sender);
             return Behave.Runtime.BehaveResult.Failure;
@@ -2280,25 +2270,24 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst27 = true;
         SetActiveComponent(27);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx27)
         {
             case 0:
-                __result = Tick17(sender);
+                result = Tick17(sender);
                 break;
             case 1:
-                __result = Tick26(sender);
+                result = Tick26(sender);
                 break;
             default:
                 Reset27(sender);
                 return Behave.Runtime.BehaveResult.Failure;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Failure:
         {
-             if ((int)(__idx = ++idx27) >= 2)
+             if (++idx27 >= 2)
             {
                 Reset27(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -2334,25 +2323,24 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst28 = true;
         SetActiveComponent(28);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx28)
         {
             case 0:
-                __result = Tick7(sender);
+                result = Tick7(sender);
                 break;
             case 1:
-                __result = Tick27(sender);
+                result = Tick27(sender);
                 break;
             default:
                 Reset28(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
-             if ((int)(__idx = ++idx28) >= 2)
+             if (++idx28 >= 2)
             {
                 Reset28(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2392,9 +2380,9 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
         SetActiveComponent(29);
         // Only this leaf records LastTickedDecorator rather than LastTickedAction. Reset restores
         // the same value the constructor set.
-        Behave.Runtime.BehaveResult _c = sender.TickAgent(129, init29, sender, string.Empty, 7992f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(129, init29, sender, string.Empty, 7992f);
         sender.LastTickedDecorator = 129;
-        switch (_c)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
@@ -2453,27 +2441,26 @@ public class BTUnitAIT3 : Behave.Runtime.Tree
     {
         rst30 = true;
         SetActiveComponent(30);
-        Behave.Runtime.BehaveResult __result;
+        Behave.Runtime.BehaveResult result;
         switch (idx30)
         {
             case 0:
-                __result = Tick0(sender);
+                result = Tick0(sender);
                 break;
             case 1:
-                __result = Tick29(sender);
+                result = Tick29(sender);
                 break;
             default:
                 Reset30(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        int __idx;
-        switch (__result)
+        switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
         {
              // Both children have succeeded. Reset30 rewinds idx30 so that the next Tick call
              // starts again with StartLoop.
-             if ((int)(__idx = ++idx30) >= 2)
+             if (++idx30 >= 2)
             {
                 Reset30(sender);
                 return Behave.Runtime.BehaveResult.Success;

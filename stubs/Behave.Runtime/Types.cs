@@ -3,7 +3,7 @@
 namespace Behave.Runtime
 {
 	/// <summary>
-	/// Running is the zero value: a default result is Running, and trees test "!= 0" for it.
+	/// Running is the zero value: a default result is Running.
 	/// </summary>
 	public enum BehaveResult
 	{
