@@ -144,7 +144,7 @@ public class BTUnitAIT0 : Tree {
 		Core.Init();
 	}
 
-	public override System.Type LibraryActions { get { return typeof(global::BLUnitAI.ActionType); } }
+	public override System.Type LibraryActions { get { return typeof(BLUnitAI.ActionType); } }
 
 	public override float Frequency { get { return 1.0f; } }
 

@@ -1261,7 +1261,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 		rst5 = true;
 		SetActiveComponent(5);
    
-		bool result = false;
+		bool failed = false;
 
 		// A child that succeeded on an earlier tick is skipped until the parallel resets.
 		if(!comp5_0)
@@ -1271,7 +1271,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			case BehaveResult.Success: comp5_0 = true; break;
 			// A Failure does not stop the remaining children from being ticked in this pass. The
 			// parallel fails after all of them have run.
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
@@ -1280,13 +1280,13 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick4(sender))
 			{
 			case BehaveResult.Success: comp5_1 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
 		// Failure is checked before the all-succeeded check, so one failed child outweighs the
 		// children that succeeded.
-		if(result) { Reset5(sender); return BehaveResult.Failure; }
+		if(failed) { Reset5(sender); return BehaveResult.Failure; }
 		if(comp5_0 && comp5_1) { Reset5(sender); return BehaveResult.Success; }
 
 		return BehaveResult.Running;
@@ -1526,7 +1526,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 		rst13 = true;
 		SetActiveComponent(13);
    
-		bool result = false;
+		bool failed = false;
 
 		// Four-way parallel: the inverted sub-tree ref9 plus actions 102, 100 and 106, each
 		// inverted. Any Failure fails the parallel.
@@ -1535,7 +1535,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick9(sender))
 			{
 			case BehaveResult.Success: comp13_0 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
@@ -1544,7 +1544,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick10(sender))
 			{
 			case BehaveResult.Success: comp13_1 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
@@ -1553,7 +1553,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick11(sender))
 			{
 			case BehaveResult.Success: comp13_2 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
@@ -1562,11 +1562,11 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick12(sender))
 			{
 			case BehaveResult.Success: comp13_3 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
-		if(result) { Reset13(sender); return BehaveResult.Failure; }
+		if(failed) { Reset13(sender); return BehaveResult.Failure; }
 		if(comp13_0 && comp13_1 && comp13_2 && comp13_3) { Reset13(sender); return BehaveResult.Success; }
 
 		return BehaveResult.Running;
@@ -1722,7 +1722,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 		rst18 = true;
 		SetActiveComponent(18);
    
-		bool result = false;
+		bool failed = false;
 
 		// ref16 keeps being ticked beside action 98 until both have succeeded or one has failed.
 		if(!comp18_0)
@@ -1730,7 +1730,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick16(sender))
 			{
 			case BehaveResult.Success: comp18_0 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
@@ -1739,11 +1739,11 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick17(sender))
 			{
 			case BehaveResult.Success: comp18_1 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
-		if(result) { Reset18(sender); return BehaveResult.Failure; }
+		if(failed) { Reset18(sender); return BehaveResult.Failure; }
 		if(comp18_0 && comp18_1) { Reset18(sender); return BehaveResult.Success; }
 
 		return BehaveResult.Running;
@@ -1965,7 +1965,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 		rst25 = true;
 		SetActiveComponent(25);
    
-		bool result = false;
+		bool failed = false;
 
 		// Last root branch: the stand-and-idle sequence runs beside two inverted checks, 97 and
 		// 104.
@@ -1974,7 +1974,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick22(sender))
 			{
 			case BehaveResult.Success: comp25_0 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
@@ -1983,7 +1983,7 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick23(sender))
 			{
 			case BehaveResult.Success: comp25_1 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
@@ -1992,11 +1992,11 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 			switch(Tick24(sender))
 			{
 			case BehaveResult.Success: comp25_2 = true; break;
-			case BehaveResult.Failure: result = true; break;
+			case BehaveResult.Failure: failed = true; break;
 			}
 		}
 
-		if(result) { Reset25(sender); return BehaveResult.Failure; }
+		if(failed) { Reset25(sender); return BehaveResult.Failure; }
 		if(comp25_0 && comp25_1 && comp25_2) { Reset25(sender); return BehaveResult.Success; }
 
 		return BehaveResult.Running;
