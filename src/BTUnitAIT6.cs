@@ -216,18 +216,16 @@ public class BTUnitAIT6 : Behave.Runtime.Tree {
       ActiveCollection = collection;
       ActiveContext = 16;
       // These values are repeated in Reset. They must be changed in both places together.
-      int nullHandle = 124;
-      LastTickedAction = nullHandle;
-      LastTicked = nullHandle;
-      ActiveID = nullHandle;
+      LastTickedAction = 124;
+      LastTicked = 124;
+      ActiveID = 124;
       LastTickedDecorator = 130;
       // -1 means no component is active yet. The first Tick44 call sets it to 44.
       ActiveComponent = -1;
-      bool boolFalse = false;
       // TickActive must start false. Otherwise the first Reset call would only be deferred, and
       // would never run without a tick.
-      TickInit = boolFalse;
-      TickActive = boolFalse;
+      TickInit = false;
+      TickActive = false;
       // Init comes before ReflectForwards, so the tree is initialised before any forward is bound.
       Init( agent );
       if( reflectAgent ) {

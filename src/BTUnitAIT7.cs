@@ -1832,7 +1832,7 @@ public class BTUnitAIT7: Tree {
 		// This is a parallel node: both children are ticked on every call, even if the first one
 		// already failed in this call. A child that succeeded is latched in comp4_x and not ticked
 		// again until reset.
-		bool resultSoFar = false;
+		bool failed = false;
 		if(!comp4_0)
 		{
 			var res = Tick2(sender);
@@ -1845,7 +1845,7 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
@@ -1862,7 +1862,7 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
@@ -1870,7 +1870,7 @@ public class BTUnitAIT7: Tree {
 		// The results are inverted: any child Failure makes this node Success. With Tick2
 		// inverting the move, this covers finishing the move (Tick2 reports Failure) or the
 		// recovery failing.
-		if(resultSoFar)
+		if(failed)
 		{
 			Reset4(sender);
 			return BehaveResult.Success;
@@ -2272,7 +2272,7 @@ public class BTUnitAIT7: Tree {
 		SetActiveComponent(12);
 		// This is a parallel node with plain results: any child Failure fails it, and both
 		// children succeeding makes it succeed.
-		bool resultSoFar = false;
+		bool failed = false;
 		if(!comp12_0)
 		{
 			var res = Tick10(sender);
@@ -2285,7 +2285,7 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
@@ -2302,14 +2302,14 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
 		}
 		// Tick11 turns Failure once its condition reports Success, which presumably means self
 		// attack became available again. This ends the idle branch so the root can re-evaluate.
-		if(resultSoFar)
+		if(failed)
 		{
 			Reset12(sender);
 			return BehaveResult.Failure;
@@ -2603,7 +2603,7 @@ public class BTUnitAIT7: Tree {
 		SetActiveComponent(19);
 		// This is a parallel node over the shared attack tree and two guards. Any child Failure
 		// ends it with Success, and the sequence in Tick21 then continues to clearing hit info.
-		bool resultSoFar = false;
+		bool failed = false;
 		if(!comp19_0)
 		{
 			var res = Tick16(sender);
@@ -2616,7 +2616,7 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
@@ -2633,7 +2633,7 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
@@ -2650,13 +2650,13 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
 		}
 		// If all three children succeed the node fails, which aborts the hit-reaction branch.
-		if(resultSoFar)
+		if(failed)
 		{
 			Reset19(sender);
 			return BehaveResult.Success;
@@ -3057,7 +3057,7 @@ public class BTUnitAIT7: Tree {
 		// This is a parallel node for idling at home: standing animation, watch for a hit,
 		// recover. Any Failure ends it with Failure, and all three succeeding ends it with
 		// Success.
-		bool resultSoFar = false;
+		bool failed = false;
 		if(!comp27_0)
 		{
 			var res = Tick24(sender);
@@ -3070,7 +3070,7 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
@@ -3087,7 +3087,7 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
@@ -3104,14 +3104,14 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
 		}
 		// Since this is the last root branch, Failure here makes the whole tree return Failure for
 		// this tick.
-		if(resultSoFar)
+		if(failed)
 		{
 			Reset27(sender);
 			return BehaveResult.Failure;
@@ -3451,7 +3451,7 @@ public class BTUnitAIT7: Tree {
 	{
 		rst33 = true;
 		SetActiveComponent(33);
-		bool resultSoFar = false;
+		bool failed = false;
 		// Same inverted parallel as Tick4: any child Failure gives Success, and both children
 		// succeeding gives Failure.
 		if(!comp33_0)
@@ -3466,7 +3466,7 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
@@ -3483,12 +3483,12 @@ public class BTUnitAIT7: Tree {
 				}
 				case BehaveResult.Failure:
 				{
-					resultSoFar = true;
+					failed = true;
 					break;
 				}
 			}
 		}
-		if(resultSoFar)
+		if(failed)
 		{
 			Reset33(sender);
 			return BehaveResult.Success;

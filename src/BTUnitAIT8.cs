@@ -693,12 +693,12 @@ public class BTUnitAIT8 : Tree
     {
         rst0 = true;
         SetActiveComponent(0);
-        var a = sender.TickAgent(114, init0, sender, string.Empty, 3737*1);
+        var result = sender.TickAgent(114, init0, sender, string.Empty, 3737f);
         sender.LastTickedAction = 114;
         // init is cleared only while the action is Running. Any finished result re-arms it, so the
         // action's init forward runs again on its next fresh tick.
-        init0 = a == BehaveResult.Running ? false : true;
-        switch (a)
+        init0 = result != BehaveResult.Running;
+        switch (result)
         {
         case BehaveResult.Success:
             Reset0(sender);
@@ -719,17 +719,17 @@ public class BTUnitAIT8 : Tree
             return;
         
         init0 = true;
-        sender.ResetAgent(114, sender, string.Empty, 3737*1);
+        sender.ResetAgent(114, sender, string.Empty, 3737f);
         rst0 = false;
     }
     private BehaveResult Tick1(Tree sender)
     {
         rst1 = true;
         SetActiveComponent(1);
-        var a = sender.TickAgent(55, init1, sender, string.Empty, 0*1);
+        var result = sender.TickAgent(55, init1, sender, string.Empty, 0f);
         sender.LastTickedAction = 55;
-        init1 = a == BehaveResult.Running ? false : true;
-        switch (a)
+        init1 = result != BehaveResult.Running;
+        switch (result)
         {
         case BehaveResult.Success:
             Reset1(sender);
@@ -747,17 +747,17 @@ public class BTUnitAIT8 : Tree
             return;
         
         init1 = true;
-        sender.ResetAgent(55, sender, string.Empty, 0*1);
+        sender.ResetAgent(55, sender, string.Empty, 0f);
         rst1 = false;
     }
     private BehaveResult Tick2(Tree sender)
     {
         rst2 = true;
         SetActiveComponent(2);
-        var a = sender.TickAgent(92, init2, sender, string.Empty, 0*1);
+        var result = sender.TickAgent(92, init2, sender, string.Empty, 0f);
         sender.LastTickedAction = 92;
-        init2 = a == BehaveResult.Running ? false : true;
-        switch (a)
+        init2 = result != BehaveResult.Running;
+        switch (result)
         {
         case BehaveResult.Success:
             Reset2(sender);
@@ -775,17 +775,17 @@ public class BTUnitAIT8 : Tree
             return;
         
         init2 = true;
-        sender.ResetAgent(92, sender, string.Empty, 0*1);
+        sender.ResetAgent(92, sender, string.Empty, 0f);
         rst2 = false;
     }
     private BehaveResult Tick3(Tree sender)
     {
         rst3 = true;
         SetActiveComponent(3);
-        var a = sender.TickAgent(91, init3, sender, string.Empty, 0*1);
+        var result = sender.TickAgent(91, init3, sender, string.Empty, 0f);
         sender.LastTickedAction = 91;
-        init3 = a == BehaveResult.Running ? false : true;
-        switch (a)
+        init3 = result != BehaveResult.Running;
+        switch (result)
         {
         case BehaveResult.Success:
             Reset3(sender);
@@ -803,17 +803,17 @@ public class BTUnitAIT8 : Tree
             return;
         
         init3 = true;
-        sender.ResetAgent(91, sender, string.Empty, 0*1);
+        sender.ResetAgent(91, sender, string.Empty, 0f);
         rst3 = false;
     }
     private BehaveResult Tick4(Tree sender)
     {
         rst4 = true;
         SetActiveComponent(4);
-        var a = sender.TickAgent(70, init4, sender, string.Empty, 0*1);
+        var result = sender.TickAgent(70, init4, sender, string.Empty, 0f);
         sender.LastTickedAction = 70;
-        init4 = a == BehaveResult.Running ? false : true;
-        switch (a)
+        init4 = result != BehaveResult.Running;
+        switch (result)
         {
         case BehaveResult.Success:
             Reset4(sender);
@@ -831,17 +831,17 @@ public class BTUnitAIT8 : Tree
             return;
         
         init4 = true;
-        sender.ResetAgent(70, sender, string.Empty, 0*1);
+        sender.ResetAgent(70, sender, string.Empty, 0f);
         rst4 = false;
     }
     private BehaveResult Tick5(Tree sender)
     {
         rst5 = true;
         SetActiveComponent(5);
-        var a = sender.TickAgent(40, init5, sender, string.Empty, 0*1);
+        var result = sender.TickAgent(40, init5, sender, string.Empty, 0f);
         sender.LastTickedAction = 40;
-        init5 = a == BehaveResult.Running ? false : true;
-        switch (a)
+        init5 = result != BehaveResult.Running;
+        switch (result)
         {
         case BehaveResult.Success:
             Reset5(sender);
@@ -859,17 +859,17 @@ public class BTUnitAIT8 : Tree
             return;
         
         init5 = true;
-        sender.ResetAgent(40, sender, string.Empty, 0*1);
+        sender.ResetAgent(40, sender, string.Empty, 0f);
         rst5 = false;
     }
     private BehaveResult Tick6(Tree sender)
     {
         rst6 = true;
         SetActiveComponent(6);
-        var a = sender.TickAgent(20, init6, sender, string.Empty, 0*1);
+        var result = sender.TickAgent(20, init6, sender, string.Empty, 0f);
         sender.LastTickedAction = 20;
-        init6 = a == BehaveResult.Running ? false : true;
-        switch (a)
+        init6 = result != BehaveResult.Running;
+        switch (result)
         {
         case BehaveResult.Success:
             Reset6(sender);
@@ -887,28 +887,28 @@ public class BTUnitAIT8 : Tree
             return;
         
         init6 = true;
-        sender.ResetAgent(20, sender, string.Empty, 0*1);
+        sender.ResetAgent(20, sender, string.Empty, 0f);
         rst6 = false;
     }
     private BehaveResult Tick7(Tree sender)
     {
         rst7 = true;
         SetActiveComponent(7);
-        // The a variable is assigned in every non-default case. The default branch returns before
-        // a is read.
-        BehaveResult a;
+        // The result variable is assigned in every non-default case. The default branch returns
+        // before result is read.
+        BehaveResult result;
         switch(idx7)
         {
             // An index past the last child means the sequence has already completed. It is reset
             // and reported as Success instead of ticking a stale child.
             default:   Reset7(sender); return BehaveResult.Success;
-            case 0:  a = Tick2(sender); break;
-            case 1:  a = Tick3(sender); break;
-            case 2:  a = Tick4(sender); break;
-            case 3:  a = Tick5(sender); break;
-            case 4:  a = Tick6(sender); break;
+            case 0:  result = Tick2(sender); break;
+            case 1:  result = Tick3(sender); break;
+            case 2:  result = Tick4(sender); break;
+            case 3:  result = Tick5(sender); break;
+            case 4:  result = Tick6(sender); break;
         }
-        switch (a)
+        switch (result)
         {
             case BehaveResult.Success:
             // This is a sequence. On Success it advances to the next child and recurses in the
@@ -954,16 +954,16 @@ public class BTUnitAIT8 : Tree
     {
         rst8 = true;
         SetActiveComponent(8);
-        BehaveResult a;
+        BehaveResult result;
         switch(idx8)
         {
             // The selector's out-of-range index is treated as all children having failed, which
             // mirrors the sequence default above.
             default:   Reset8(sender); return BehaveResult.Failure;
-            case 0:  a = Tick1(sender); break;
-            case 1:  a = Tick7(sender); break;
+            case 0:  result = Tick1(sender); break;
+            case 1:  result = Tick7(sender); break;
         }
-        switch (a)
+        switch (result)
         {
             case BehaveResult.Failure:
             // This is a selector, the inverse of a sequence: it moves on only when a child fails.
@@ -999,10 +999,10 @@ public class BTUnitAIT8 : Tree
     {
         rst9 = true;
         SetActiveComponent(9);
-        var a = sender.TickAgent(35, init9, sender, string.Empty, 3737*1);
+        var result = sender.TickAgent(35, init9, sender, string.Empty, 3737f);
         sender.LastTickedAction = 35;
-        init9 = a == BehaveResult.Running ? false : true;
-        switch (a)
+        init9 = result != BehaveResult.Running;
+        switch (result)
         {
         case BehaveResult.Success:
             Reset9(sender);
@@ -1020,21 +1020,21 @@ public class BTUnitAIT8 : Tree
             return;
         
         init9 = true;
-        sender.ResetAgent(35, sender, string.Empty, 3737*1);
+        sender.ResetAgent(35, sender, string.Empty, 3737f);
         rst9 = false;
     }
     private BehaveResult Tick10(Tree sender)
     {
         rst10 = true;
         SetActiveComponent(10);
-        BehaveResult a;
+        BehaveResult result;
         switch(idx10)
         {
             default:   Reset10(sender); return BehaveResult.Success;
-            case 0:  a = Tick8(sender); break;
-            case 1:  a = Tick9(sender); break;
+            case 0:  result = Tick8(sender); break;
+            case 1:  result = Tick9(sender); break;
         }
-        switch (a)
+        switch (result)
         {
             case BehaveResult.Success:
             // This is a sequence of the selector (Tick8) followed by EndLoop (Tick9). EndLoop is
@@ -1065,18 +1065,17 @@ public class BTUnitAIT8 : Tree
     {
         rst11 = true;
         SetActiveComponent(11);
-        var a = sender.TickAgent(129, init11, sender, string.Empty, 3737*1);
+        var result = sender.TickAgent(129, init11, sender, string.Empty, 3737f);
         // Decorators record LastTickedDecorator rather than LastTickedAction, so the two tracking
         // fields stay separate.
         sender.LastTickedDecorator = 129;
-        switch (a)
+        switch (result)
         {
             case BehaveResult.Success:
                 // The decorator allowed the loop, so the body runs this tick. Only a finished body
                 // (Success or Failure) resets the decorator; Running keeps init11 false so the
                 // decorator is not re-initialised next tick.
-                var aa = Tick10(sender);
-                switch (aa)
+                switch (Tick10(sender))
                 {
                     case BehaveResult.Success:
                         Reset11(sender);
@@ -1099,8 +1098,7 @@ public class BTUnitAIT8 : Tree
                 // When the decorator is still Running, the body is ticked anyway. A finished body
                 // is reset so the next pass starts again from the IsOnFinalPath check. The
                 // decorator stays active either way.
-                var ab = Tick10(sender);
-                switch (ab)
+                switch (Tick10(sender))
                 {
                     case BehaveResult.Success:
                     case BehaveResult.Failure:
@@ -1120,7 +1118,7 @@ public class BTUnitAIT8 : Tree
             init11 = true;
         // The decorator agent is reset before the loop body. Reset10 then cascades down to every
         // action beneath it.
-        sender.ResetAgent(129, sender, string.Empty, 3737*1);
+        sender.ResetAgent(129, sender, string.Empty, 3737f);
             Reset10(sender);
         rst11 = false;
     }
@@ -1128,14 +1126,14 @@ public class BTUnitAIT8 : Tree
     {
         rst12 = true;
         SetActiveComponent(12);
-        BehaveResult a;
+        BehaveResult result;
         switch(idx12)
         {
             default:   Reset12(sender); return BehaveResult.Success;
-            case 0:  a = Tick0(sender); break;
-            case 1:  a = Tick11(sender); break;
+            case 0:  result = Tick0(sender); break;
+            case 1:  result = Tick11(sender); break;
         }
-        switch (a)
+        switch (result)
         {
             case BehaveResult.Success:
             // This is the root sequence: StartLoop first, then the while-loop branch. StartLoop
