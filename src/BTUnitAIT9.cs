@@ -235,13 +235,11 @@ internal BTUnitAIT9(IAgent agent,
     // 16 is the context value that Reset restores as well. Both places must be kept in step.
     ActiveContext = 16;
 
-    // 124 is the id bound to SupaplexAction. It seeds LastTickedAction, LastTicked and ActiveID
+    // 124 is BLUnitAI.ActionType.Unknown. It seeds LastTickedAction, LastTicked and ActiveID
     // before the first tick.
-    int from = 124;
-    LastTickedAction = from;
-    from = from;
-    LastTicked = from;
-    ActiveID = from;
+    LastTickedAction = 124;
+    LastTicked = 124;
+    ActiveID = 124;
     // Reset restores the same decorator marker, 130, so both places must change together.
     LastTickedDecorator = 130;
     ActiveComponent = -1;
