@@ -140,22 +140,20 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = (int)BLUnitAI.ContextType.Unknown;
-		int val = (int)BLUnitAI.ActionType.Unknown;
-		LastTickedAction = val;
-		LastTicked = val;
-		ActiveID = val;
+		LastTickedAction = (int)BLUnitAI.ActionType.Unknown;
+		LastTicked = (int)BLUnitAI.ActionType.Unknown;
+		ActiveID = (int)BLUnitAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLUnitAI.DecoratorType.Unknown;
 		// -1 means no component is active until the first tick.
 		ActiveComponent = -1;
-		bool binit = false;
-		TickInit = binit;
-		TickActive = binit;
+		TickInit = false;
+		TickActive = false;
 		Init(agent);
 		// Reflection is optional. Without it, forwards must be bound through the SetForward
 		// methods, or the agent's generic Tick and Reset handle every id.
 		if (reflectAgent)
 		{
-			ReflectForwards((object)agent);
+			ReflectForwards(agent);
 		}
     }
 
@@ -260,7 +258,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         ActiveAgent = agent;
         ActiveData = data;
         LastTickTime = Behave.Runtime.Resources.Time;
-        Behave.Runtime.BehaveResult result__ = Tick36(sender);
+        Behave.Runtime.BehaveResult result = Tick36(sender);
         // The agent and data are cleared after each tick, so they are only valid for forwards
         // invoked during Tick or Reset.
         ActiveData = null;
@@ -272,7 +270,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         {
             Reset(agent, sender, data);
         }
-        return result__;
+        return result;
     }
 
     public override void Reset(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
@@ -307,22 +305,21 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         // Starts as Success so that a missing init forward counts as passing and the tick forward
         // still runs.
-        Behave.Runtime.BehaveResult result__ = Behave.Runtime.BehaveResult.Success;
+        Behave.Runtime.BehaveResult result = Behave.Runtime.BehaveResult.Success;
         ActiveID = id;
         TickInit = init;
         ActiveStringParameter = stringParameter;
         ActiveFloatParameter = floatParameter;
-		int val = id;
-		switch (val)
+		switch (id)
 		{
 			case (int)BLUnitAI.ActionType.EndLoop:
 				if (init)
 				{
 					if (AIFEndLoop != null)
 					{
-						result__ = AIFEndLoop(sender);
+						result = AIFEndLoop(sender);
 					}
-					if (result__ == Behave.Runtime.BehaveResult.Failure)
+					if (result == Behave.Runtime.BehaveResult.Failure)
 					{
 						 // A failed init returns Failure without ticking. The calling leaf then
 						 // resets and re-arms init.
@@ -331,170 +328,170 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				}
 				if (ATFEndLoop != null)
 				{
-					result__ = ATFEndLoop(sender);
+					result = ATFEndLoop(sender);
 					break;
 				}
 				// Fallback when no tick forward was bound: the agent's generic Tick receives the
 				// call, with ActiveID already set to tell it which id is meant.
-				result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)BLUnitAI.ActionType.FinishHelpingHero:
 				if (init)
 				{
 					if (AIFFinishHelpingHero != null)
 					{
-						result__ = AIFFinishHelpingHero(sender);
+						result = AIFFinishHelpingHero(sender);
 					}
-					if (result__ == Behave.Runtime.BehaveResult.Failure)
+					if (result == Behave.Runtime.BehaveResult.Failure)
 					{
 						 break;
 					}
 				}
 				if (ATFFinishHelpingHero != null)
 				{
-					result__ = ATFFinishHelpingHero(sender);
+					result = ATFFinishHelpingHero(sender);
 					break;
 				}
-				result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)BLUnitAI.ActionType.IsTargetAlive:
 				if (init)
 				{
 					if (AIFIsTargetAlive != null)
 					{
-						result__ = AIFIsTargetAlive(sender);
+						result = AIFIsTargetAlive(sender);
 					}
-					if (result__ == Behave.Runtime.BehaveResult.Failure)
+					if (result == Behave.Runtime.BehaveResult.Failure)
 					{
 						 break;
 					}
 				}
 				if (ATFIsTargetAlive != null)
 				{
-					result__ = ATFIsTargetAlive(sender);
+					result = ATFIsTargetAlive(sender);
 					break;
 				}
-				result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)BLUnitAI.ActionType.IsTargetOnAttackRange:
 				if (init)
 				{
 					if (AIFIsTargetOnAttackRange != null)
 					{
-						result__ = AIFIsTargetOnAttackRange(sender);
+						result = AIFIsTargetOnAttackRange(sender);
 					}
-					if (result__ == Behave.Runtime.BehaveResult.Failure)
+					if (result == Behave.Runtime.BehaveResult.Failure)
 					{
 						 break;
 					}
 				}
 				if (ATFIsTargetOnAttackRange != null)
 				{
-					result__ = ATFIsTargetOnAttackRange(sender);
+					result = ATFIsTargetOnAttackRange(sender);
 					break;
 				}
-				result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)BLUnitAI.ActionType.IsTargetOnSightRange:
 				if (init)
 				{
 					if (AIFIsTargetOnSightRange != null)
 					{
-						result__ = AIFIsTargetOnSightRange(sender);
+						result = AIFIsTargetOnSightRange(sender);
 					}
-					if (result__ == Behave.Runtime.BehaveResult.Failure)
+					if (result == Behave.Runtime.BehaveResult.Failure)
 					{
 						 break;
 					}
 				}
 				if (ATFIsTargetOnSightRange != null)
 				{
-					result__ = ATFIsTargetOnSightRange(sender);
+					result = ATFIsTargetOnSightRange(sender);
 					break;
 				}
-				result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)BLUnitAI.DecoratorType.WhileEnemyNotOnAttackRange_HeroLast:
 				if (init)
 				{
 					if (DIFWhileEnemyNotOnAttackRange_HeroLast != null)
 					{
-						result__ = DIFWhileEnemyNotOnAttackRange_HeroLast(sender);
+						result = DIFWhileEnemyNotOnAttackRange_HeroLast(sender);
 					}
-					if (result__ == Behave.Runtime.BehaveResult.Failure)
+					if (result == Behave.Runtime.BehaveResult.Failure)
 					{
 						 break;
 					}
 				}
 				if (DTFWhileEnemyNotOnAttackRange_HeroLast != null)
 				{
-					result__ = DTFWhileEnemyNotOnAttackRange_HeroLast(sender);
+					result = DTFWhileEnemyNotOnAttackRange_HeroLast(sender);
 					break;
 				}
-				result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)BLUnitAI.DecoratorType.WhileHeroNotAbused:
 				if (init)
 				{
 					if (DIFWhileHeroNotAbused != null)
 					{
-						result__ = DIFWhileHeroNotAbused(sender);
+						result = DIFWhileHeroNotAbused(sender);
 					}
-					if (result__ == Behave.Runtime.BehaveResult.Failure)
+					if (result == Behave.Runtime.BehaveResult.Failure)
 					{
 						 break;
 					}
 				}
 				if (DTFWhileHeroNotAbused != null)
 				{
-					result__ = DTFWhileHeroNotAbused(sender);
+					result = DTFWhileHeroNotAbused(sender);
 					break;
 				}
-				result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)BLUnitAI.DecoratorType.WhileLoop:
 				if (init)
 				{
 					if (DIFWhileLoop != null)
 					{
-						result__ = DIFWhileLoop(sender);
+						result = DIFWhileLoop(sender);
 					}
-					if (result__ == Behave.Runtime.BehaveResult.Failure)
+					if (result == Behave.Runtime.BehaveResult.Failure)
 					{
 						 break;
 					}
 				}
 				if (DTFWhileLoop != null)
 				{
-					result__ = DTFWhileLoop(sender);
+					result = DTFWhileLoop(sender);
 					break;
 				}
-				result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 				break;
 			// The ids are split across two switches, first the ones listed above and then the rest
 			// here. The handling is the same in both. An id in neither switch is logged and fails.
 			default:
-				switch (val)
+				switch (id)
 				{
 					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						if (init)
 						{
 							if (AIFAlwaysRunning != null)
 							{
-								result__ = AIFAlwaysRunning(sender);
+								result = AIFAlwaysRunning(sender);
 							}
-							if (result__ == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 							{
 								 break;
 							}
 						}
 						if (ATFAlwaysRunning != null)
 						{
-							result__ = ATFAlwaysRunning(sender);
+							result = ATFAlwaysRunning(sender);
 						}
 						else
 						{
-							result__ = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 						break;
 					case (int)BLUnitAI.ActionType.BooleanFalse:
@@ -502,20 +499,20 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 						{
 							if (AIFBooleanFalse != null)
 							{
-								result__ = AIFBooleanFalse(sender);
+								result = AIFBooleanFalse(sender);
 							}
-							if (result__ == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 							{
 								 break;
 							}
 						}
 						if (ATFBooleanFalse != null)
 						{
-							result__ = ATFBooleanFalse(sender);
+							result = ATFBooleanFalse(sender);
 						}
 						else
 						{
-							result__ = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 						break;
 					case (int)BLUnitAI.ActionType.CheckEnemyOnAttackRange_HeroLast:
@@ -523,20 +520,20 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 						{
 							if (AIFCheckEnemyOnAttackRange_HeroLast != null)
 							{
-								result__ = AIFCheckEnemyOnAttackRange_HeroLast(sender);
+								result = AIFCheckEnemyOnAttackRange_HeroLast(sender);
 							}
-							if (result__ == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 							{
 								 break;
 							}
 						}
 						if (ATFCheckEnemyOnAttackRange_HeroLast != null)
 						{
-							result__ = ATFCheckEnemyOnAttackRange_HeroLast(sender);
+							result = ATFCheckEnemyOnAttackRange_HeroLast(sender);
 						}
 						else
 						{
-							result__ = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 						break;
 					case (int)BLUnitAI.ActionType.IsNearHeroAbused:
@@ -544,20 +541,20 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 						{
 							if (AIFIsNearHeroAbused != null)
 							{
-								result__ = AIFIsNearHeroAbused(sender);
+								result = AIFIsNearHeroAbused(sender);
 							}
-							if (result__ == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 							{
 								 break;
 							}
 						}
 						if (ATFIsNearHeroAbused != null)
 						{
-							result__ = ATFIsNearHeroAbused(sender);
+							result = ATFIsNearHeroAbused(sender);
 						}
 						else
 						{
-							result__ = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 						break;
 					case (int)BLUnitAI.ActionType.NormalAttack:
@@ -565,20 +562,20 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 						{
 							if (AIFNormalAttack != null)
 							{
-								result__ = AIFNormalAttack(sender);
+								result = AIFNormalAttack(sender);
 							}
-							if (result__ == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 							{
 								 break;
 							}
 						}
 						if (ATFNormalAttack != null)
 						{
-							result__ = ATFNormalAttack(sender);
+							result = ATFNormalAttack(sender);
 						}
 						else
 						{
-							result__ = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 						break;
 					case (int)BLUnitAI.ActionType.SetAbusingHeroAsTarget:
@@ -586,20 +583,20 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 						{
 							if (AIFSetAbusingHeroAsTarget != null)
 							{
-								result__ = AIFSetAbusingHeroAsTarget(sender);
+								result = AIFSetAbusingHeroAsTarget(sender);
 							}
-							if (result__ == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 							{
 								 break;
 							}
 						}
 						if (ATFSetAbusingHeroAsTarget != null)
 						{
-							result__ = ATFSetAbusingHeroAsTarget(sender);
+							result = ATFSetAbusingHeroAsTarget(sender);
 						}
 						else
 						{
-							result__ = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 						break;
 					case (int)BLUnitAI.ActionType.StartLoop:
@@ -607,27 +604,27 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 						{
 							if (AIFStartLoop != null)
 							{
-								result__ = AIFStartLoop(sender);
+								result = AIFStartLoop(sender);
 							}
-							if (result__ == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 							{
 								 break;
 							}
 						}
 						if (ATFStartLoop != null)
 						{
-							result__ = ATFStartLoop(sender);
+							result = ATFStartLoop(sender);
 						}
 						else
 						{
-							result__ = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 						break;
 					default:
 						// An unknown id means the tree and the action library disagree. The node
 						// fails rather than guessing.
 						Behave.Runtime.Resources.LogError("Tree evaluation error: Invalid ID: " + id);
-						result__ = Behave.Runtime.BehaveResult.Failure;
+						result = Behave.Runtime.BehaveResult.Failure;
 						break;
 				}break;
 		}
@@ -636,7 +633,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         ActiveID = -1;
         ActiveStringParameter = string.Empty;
         ActiveFloatParameter = 0;
-        return result__;
+        return result;
     }
     
     public override void ResetAgent(int id, Behave.Runtime.Tree sender, string stringParameter, float floatParameter)
@@ -644,8 +641,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         ActiveID = id;
         ActiveStringParameter = stringParameter;
         ActiveFloatParameter = floatParameter;
-		int val = id;
-		switch (val)
+		switch (id)
 		{
 			case (int)BLUnitAI.ActionType.EndLoop:
 				if (ARFEndLoop != null)
@@ -732,7 +728,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 			// The second id group matches TickAgent. An id in neither group is reset silently,
 			// without logging.
 			default:
-				switch (val)
+				switch (id)
 				{
 					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						if (ARFAlwaysRunning != null)
@@ -818,8 +814,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     /// </summary>
     public override bool SetInitForward(int id, Behave.Runtime.TickForward forward)
     {
-		int val = id;
-		switch (val)
+		switch (id)
 		{
 			case (int)BLUnitAI.ActionType.EndLoop:
 				AIFEndLoop = forward;
@@ -846,7 +841,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				DIFWhileLoop = forward;
 				break;
 			default:
-				switch (val)
+				switch (id)
 				{
 					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						AIFAlwaysRunning = forward;
@@ -879,8 +874,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     
     public override bool SetTickForward(int id, Behave.Runtime.TickForward forward)
     {
-		int val = id;
-		switch (val)
+		switch (id)
 		{
 			case (int)BLUnitAI.ActionType.EndLoop:
 				ATFEndLoop = forward;
@@ -907,7 +901,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				DTFWhileLoop = forward;
 				break;
 			default:
-				switch (val)
+				switch (id)
 				{
 					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						ATFAlwaysRunning = forward;
@@ -939,8 +933,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     
     public override bool SetResetForward(int id, Behave.Runtime.ResetForward forward)
     {
-		int val = id;
-		switch (val)
+		switch (id)
 		{
 			case (int)BLUnitAI.ActionType.EndLoop:
 				ARFEndLoop = forward;
@@ -967,7 +960,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
 				DRFWhileLoop = forward;
 				break;
 			default:
-				switch (val)
+				switch (id)
 				{
 					case (int)BLUnitAI.ActionType.AlwaysRunning:
 						ARFAlwaysRunning = forward;
@@ -1453,7 +1446,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         SetActiveComponent(9);
         // The float parameter pairs this StartLoop with the EndLoop and WhileLoop calls of the
         // same loop. Tick23 uses the attack loop's own value.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.StartLoop, init9, sender, string.Empty, (float)9969);
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.StartLoop, init9, sender, string.Empty, 9969f);
 		sender.LastTickedAction = (int)BLUnitAI.ActionType.StartLoop;
         init9 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
@@ -1476,7 +1469,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init9 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.StartLoop, sender, string.Empty, (float)9969);
+        sender.ResetAgent((int)BLUnitAI.ActionType.StartLoop, sender, string.Empty, 9969f);
         rst9 = false;
     }
 
@@ -1635,7 +1628,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst14 = true;
         SetActiveComponent(14);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.EndLoop, init14, sender, string.Empty, (float)9969);
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.EndLoop, init14, sender, string.Empty, 9969f);
 		sender.LastTickedAction = (int)BLUnitAI.ActionType.EndLoop;
         init14 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
@@ -1658,7 +1651,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init14 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.EndLoop, sender, string.Empty, (float)9969);
+        sender.ResetAgent((int)BLUnitAI.ActionType.EndLoop, sender, string.Empty, 9969f);
         rst14 = false;
     }
 
@@ -1720,7 +1713,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         // calls, including their resets. The same parameter reaches the game-side forwards for all
         // three, and the attack loop under Tick31 uses a different value. Keep the three calls of
         // one loop in step when changing it.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WhileLoop, init16, sender, string.Empty, (float)9969);
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WhileLoop, init16, sender, string.Empty, 9969f);
         sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WhileLoop;
         switch (result)
         {
@@ -1767,7 +1760,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         }
         // Re-arming init means the next entry into this decorator calls its init forward again.
         init16 = true;
-        sender.ResetAgent((int)BLUnitAI.DecoratorType.WhileLoop, sender, string.Empty, (float)9969);
+        sender.ResetAgent((int)BLUnitAI.DecoratorType.WhileLoop, sender, string.Empty, 9969f);
         // The decorator is reset before its child, so the agent sees the loop's reset before the
         // resets of the actions inside it.
         this.Reset15(sender);
@@ -2044,7 +2037,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         rst23 = true;
         SetActiveComponent(23);
         // Matches Tick28 and Tick30 so the game side can tell this loop from the hero-helping one.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.StartLoop, init23, sender, string.Empty, (float)9989);
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.StartLoop, init23, sender, string.Empty, 9989f);
 		sender.LastTickedAction = (int)BLUnitAI.ActionType.StartLoop;
         init23 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
@@ -2067,7 +2060,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init23 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.StartLoop, sender, string.Empty, (float)9989);
+        sender.ResetAgent((int)BLUnitAI.ActionType.StartLoop, sender, string.Empty, 9989f);
         rst23 = false;
     }
 
@@ -2227,7 +2220,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
     {
         rst28 = true;
         SetActiveComponent(28);
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.EndLoop, init28, sender, string.Empty, (float)9989);
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.ActionType.EndLoop, init28, sender, string.Empty, 9989f);
 		sender.LastTickedAction = (int)BLUnitAI.ActionType.EndLoop;
         init28 = result != Behave.Runtime.BehaveResult.Running;
         switch (result)
@@ -2250,7 +2243,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init28 = true;
-        sender.ResetAgent((int)BLUnitAI.ActionType.EndLoop, sender, string.Empty, (float)9989);
+        sender.ResetAgent((int)BLUnitAI.ActionType.EndLoop, sender, string.Empty, 9989f);
         rst28 = false;
     }
 
@@ -2312,7 +2305,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
         // The float parameter here matches Tick23 and Tick28 and their resets, and differs from
         // the hero-helping loop. The same value has to appear in every call that belongs to this
         // loop.
-        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WhileLoop, init30, sender, string.Empty, (float)9989);
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLUnitAI.DecoratorType.WhileLoop, init30, sender, string.Empty, 9989f);
         sender.LastTickedDecorator = (int)BLUnitAI.DecoratorType.WhileLoop;
         switch (result)
         {
@@ -2355,7 +2348,7 @@ public class BTUnitAIT10 : Behave.Runtime.Tree
             return;
         }
         init30 = true;
-        sender.ResetAgent((int)BLUnitAI.DecoratorType.WhileLoop, sender, string.Empty, (float)9989);
+        sender.ResetAgent((int)BLUnitAI.DecoratorType.WhileLoop, sender, string.Empty, 9989f);
         this.Reset29(sender);
         rst30 = false;
     }
