@@ -193,11 +193,11 @@ public class BTUnitAIT11 : Behave.Runtime.Tree
     {
         Behave.Runtime.Core.Init();
         ActiveCollection     = collection;
-        ActiveContext        = (int)0x00000010;
+        ActiveContext        = 16;
         ActiveID             =
         LastTicked           =
-        LastTickedAction     = (int)0x0000007C;
-        LastTickedDecorator  = (int)0x00000082;
+        LastTickedAction     = 124;
+        LastTickedDecorator  = 130;
         ActiveComponent      = -1;
         TickInit             =
         TickActive           = false;
@@ -314,10 +314,10 @@ ActiveData = data;
 		ActiveData = null;
 		ActiveAgent = null;
 		// These restore the same values that the constructor sets.
-		LastTickedAction = (int)0x0000007C;
-LastTickedDecorator = (int)0x00000082;
+		LastTickedAction = 124;
+LastTickedDecorator = 130;
 
-		ActiveContext = (int)0x00000010;
+		ActiveContext = 16;
 	}
 
     /// <summary>
@@ -1047,8 +1047,8 @@ private Behave.Runtime.BehaveResult Tick0(Behave.Runtime.Tree sender)
     SetActiveComponent(0);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(51, init0, sender, string.Empty, 0);
-    // 0x33 is 51, the id just ticked. Each leaf writes its own id here in hex.
-    sender.LastTickedAction = (int)0x00000033;
+    // 51 is the id just ticked. Each leaf writes its own id here.
+    sender.LastTickedAction = 51;
 
     // Only a Running result keeps the leaf in progress. Any final result makes the next call an
     // init call.
@@ -1080,7 +1080,7 @@ private Behave.Runtime.BehaveResult Tick1(Behave.Runtime.Tree sender)
     SetActiveComponent(1);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(65, init1, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000041;
+    sender.LastTickedAction = 65;
 
     init1 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1110,7 +1110,7 @@ private Behave.Runtime.BehaveResult Tick2(Behave.Runtime.Tree sender)
     SetActiveComponent(2);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(64, init2, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000040;
+    sender.LastTickedAction = 64;
 
     init2 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1209,7 +1209,7 @@ private Behave.Runtime.BehaveResult Tick4(Behave.Runtime.Tree sender)
     SetActiveComponent(4);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(66, init4, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000042;
+    sender.LastTickedAction = 66;
 
     init4 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1239,7 +1239,7 @@ private Behave.Runtime.BehaveResult Tick5(Behave.Runtime.Tree sender)
     SetActiveComponent(5);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(73, init5, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000049;
+    sender.LastTickedAction = 73;
 
     init5 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1271,7 +1271,7 @@ private Behave.Runtime.BehaveResult Tick6(Behave.Runtime.Tree sender)
     // The float parameter 9911 is passed to StartLoop on both tick and reset. The same value goes
     // to EndLoop and WhileLoop, and the three must stay equal if the agent matches on it.
     Behave.Runtime.BehaveResult result = sender.TickAgent(114, init6, sender, string.Empty, 9911f);
-    sender.LastTickedAction = (int)0x00000072;
+    sender.LastTickedAction = 114;
 
     init6 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1301,7 +1301,7 @@ private Behave.Runtime.BehaveResult Tick7(Behave.Runtime.Tree sender)
     SetActiveComponent(7);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(56, init7, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000038;
+    sender.LastTickedAction = 56;
 
     init7 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1331,7 +1331,7 @@ private Behave.Runtime.BehaveResult Tick8(Behave.Runtime.Tree sender)
     SetActiveComponent(8);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(121, init8, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000079;
+    sender.LastTickedAction = 121;
 
     init8 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1420,7 +1420,7 @@ private Behave.Runtime.BehaveResult Tick10(Behave.Runtime.Tree sender)
     SetActiveComponent(10);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(78, init10, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x0000004E;
+    sender.LastTickedAction = 78;
 
     init10 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1455,7 +1455,7 @@ private Behave.Runtime.BehaveResult Tick11(Behave.Runtime.Tree sender)
     SetActiveComponent(11);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(125, init11, sender, string.Empty, 0);
-    sender.LastTickedDecorator = (int)0x0000007D;
+    sender.LastTickedDecorator = 125;
 
     switch (result)
     {
@@ -1570,7 +1570,7 @@ private Behave.Runtime.BehaveResult Tick13(Behave.Runtime.Tree sender)
     SetActiveComponent(13);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(89, init13, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000059;
+    sender.LastTickedAction = 89;
 
     init13 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1600,7 +1600,7 @@ private Behave.Runtime.BehaveResult Tick14(Behave.Runtime.Tree sender)
     SetActiveComponent(14);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(87, init14, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000057;
+    sender.LastTickedAction = 87;
 
     init14 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1630,7 +1630,7 @@ private Behave.Runtime.BehaveResult Tick15(Behave.Runtime.Tree sender)
     SetActiveComponent(15);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(88, init15, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000058;
+    sender.LastTickedAction = 88;
 
     init15 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1804,7 +1804,7 @@ private Behave.Runtime.BehaveResult Tick18(Behave.Runtime.Tree sender)
     SetActiveComponent(18);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(35, init18, sender, string.Empty, 9911f);
-    sender.LastTickedAction = (int)0x00000023;
+    sender.LastTickedAction = 35;
 
     init18 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1837,7 +1837,7 @@ private Behave.Runtime.BehaveResult Tick19(Behave.Runtime.Tree sender)
     SetActiveComponent(19);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(77, init19, sender, "LoopEnded", 0);
-    sender.LastTickedAction = (int)0x0000004D;
+    sender.LastTickedAction = 77;
 
     init19 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -1986,7 +1986,7 @@ private Behave.Runtime.BehaveResult Tick22(Behave.Runtime.Tree sender)
     SetActiveComponent(22);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(129, init22, sender, string.Empty, 9911f);
-    sender.LastTickedDecorator = (int)0x00000081;
+    sender.LastTickedDecorator = 129;
 
     switch (result)
     {
@@ -2035,7 +2035,7 @@ private Behave.Runtime.BehaveResult Tick23(Behave.Runtime.Tree sender)
     SetActiveComponent(23);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(20, init23, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000014;
+    sender.LastTickedAction = 20;
 
     init23 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -2148,7 +2148,7 @@ private Behave.Runtime.BehaveResult Tick25(Behave.Runtime.Tree sender)
     SetActiveComponent(25);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(76, init25, sender, "Die", 0);
-    sender.LastTickedAction = (int)0x0000004C;
+    sender.LastTickedAction = 76;
 
     init25 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -2178,7 +2178,7 @@ private Behave.Runtime.BehaveResult Tick26(Behave.Runtime.Tree sender)
     SetActiveComponent(26);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(18, init26, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000012;
+    sender.LastTickedAction = 18;
 
     init26 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -2266,7 +2266,7 @@ private Behave.Runtime.BehaveResult Tick28(Behave.Runtime.Tree sender)
     SetActiveComponent(28);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(85, init28, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000055;
+    sender.LastTickedAction = 85;
 
     init28 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -2296,7 +2296,7 @@ private Behave.Runtime.BehaveResult Tick29(Behave.Runtime.Tree sender)
     SetActiveComponent(29);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(84, init29, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000054;
+    sender.LastTickedAction = 84;
 
     init29 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -2390,7 +2390,7 @@ private Behave.Runtime.BehaveResult Tick31(Behave.Runtime.Tree sender)
     SetActiveComponent(31);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(86, init31, sender, string.Empty, 0);
-    sender.LastTickedAction = (int)0x00000056;
+    sender.LastTickedAction = 86;
 
     init31 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -2501,7 +2501,7 @@ private Behave.Runtime.BehaveResult Tick33(Behave.Runtime.Tree sender)
     SetActiveComponent(33);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(77, init33, sender, "GettingAlive", 0);
-    sender.LastTickedAction = (int)0x0000004D;
+    sender.LastTickedAction = 77;
 
     init33 = result != Behave.Runtime.BehaveResult.Running;
 
@@ -2597,7 +2597,7 @@ private Behave.Runtime.BehaveResult Tick35(Behave.Runtime.Tree sender)
     SetActiveComponent(35);
 
     Behave.Runtime.BehaveResult result = sender.TickAgent(127, init35, sender, string.Empty, 0);
-    sender.LastTickedDecorator = (int)0x0000007F;
+    sender.LastTickedDecorator = 127;
 
     switch (result)
     {
