@@ -372,12 +372,12 @@ public class BLUnitAI
 	/// One shared empty array, returned for every collection, so callers get no records and no new
 	/// allocation on each call.
 	/// </summary>
-	private static RecordType[] er = new RecordType[] {};
+	private static RecordType[] emptyRecords = new RecordType[] {};
 	
 	public static RecordType[] SupportedRecords(ICollection collection)
 	{
 		
-		return er;
+		return emptyRecords;
 	}
 	
 	public static bool DidInstantiate(ICollection collection)
