@@ -197,10 +197,9 @@ public class BTUnitAIT5 : Behave.Runtime.Tree
 
 		// 124 and 130 are the neutral "last ticked" markers. Reset writes the same values back, so
 		// these two places must stay in step.
-		int defaultID = 124;
-		LastTickedAction = defaultID;
-		LastTicked = defaultID;
-		ActiveID = defaultID;
+		LastTickedAction = 124;
+		LastTicked = 124;
+		ActiveID = 124;
 
 		LastTickedDecorator = 130;
 
